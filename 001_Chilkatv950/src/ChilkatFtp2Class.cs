@@ -1030,5 +1030,21 @@ namespace Chilkat_v9_5_0
 		[DispId(314)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern int LoadTaskCaller([In][MarshalAs(UnmanagedType.Interface)] ChilkatTask task);
+		public virtual extern event _IChilkatFtp2Events_AbortCheckEventHandler AbortCheck;
+		public virtual extern event _IChilkatFtp2Events_PercentDoneEventHandler PercentDone;
+		public virtual extern event _IChilkatFtp2Events_ProgressInfoEventHandler ProgressInfo;
+		public virtual extern event _IChilkatFtp2Events_BeginDownloadFileEventHandler BeginDownloadFile;
+		public virtual extern event _IChilkatFtp2Events_EndDownloadFileEventHandler EndDownloadFile;
+		public virtual extern event _IChilkatFtp2Events_VerifyDownloadDirEventHandler VerifyDownloadDir;
+		public virtual extern event _IChilkatFtp2Events_BeginUploadFileEventHandler BeginUploadFile;
+		public virtual extern event _IChilkatFtp2Events_EndUploadFileEventHandler EndUploadFile;
+		public virtual extern event _IChilkatFtp2Events_VerifyUploadDirEventHandler VerifyUploadDir;
+		public virtual extern event _IChilkatFtp2Events_VerifyDeleteDirEventHandler VerifyDeleteDir;
+		public virtual extern event _IChilkatFtp2Events_VerifyDeleteFileEventHandler VerifyDeleteFile;
+		public virtual extern event _IChilkatFtp2Events_UploadRateEventHandler UploadRate;
+		public virtual extern event _IChilkatFtp2Events_DownloadRateEventHandler DownloadRate;
+		public virtual extern event _IChilkatFtp2Events_TaskCompletedEventHandler TaskCompleted;
+		public virtual extern event _IChilkatFtp2Events_TextDataEventHandler TextData;
+		public virtual extern event _IChilkatFtp2Events_BinaryDataEventHandler BinaryData;
 	}
 }

@@ -593,5 +593,13 @@ namespace Chilkat_v9_5_0 {
         
         [System.Runtime.InteropServices.DispIdAttribute(286)]
         public virtual extern int LoadTaskCaller([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ChilkatTask task);
+
+        public virtual extern event _IChilkatMailManEvents_AbortCheckEventHandler AbortCheck;
+        public virtual extern event _IChilkatMailManEvents_PercentDoneEventHandler PercentDone;
+        public virtual extern event _IChilkatMailManEvents_ProgressInfoEventHandler ProgressInfo;
+        public virtual extern event _IChilkatMailManEvents_EmailReceivedEventHandler EmailReceived;
+        public virtual extern event _IChilkatMailManEvents_TaskCompletedEventHandler TaskCompleted;
+        public virtual extern event _IChilkatMailManEvents_TextDataEventHandler TextData;
+        public virtual extern event _IChilkatMailManEvents_BinaryDataEventHandler BinaryData;
     }
 }

@@ -129,5 +129,12 @@ namespace Chilkat_v9_5_0
 		[DispId(154)]
 		[MethodImplAttribute(MethodImplOptions.InternalCall)]
 		public extern virtual int LoadTaskCaller([In] [MarshalAs(UnmanagedType.Interface)] ChilkatTask task);
+
+		public extern virtual event _IChilkatEvents_AbortCheckEventHandler AbortCheck;
+		public extern virtual event _IChilkatEvents_PercentDoneEventHandler PercentDone;
+		public extern virtual event _IChilkatEvents_ProgressInfoEventHandler ProgressInfo;
+		public extern virtual event _IChilkatEvents_TaskCompletedEventHandler TaskCompleted;
+		public extern virtual event _IChilkatEvents_TextDataEventHandler TextData;
+		public extern virtual event _IChilkatEvents_BinaryDataEventHandler BinaryData;
 	}
 }

@@ -51,5 +51,12 @@ namespace Chilkat_v9_5_0
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(109)]
         public virtual extern int LoadTaskCaller([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ChilkatTask task);
+
+        public virtual extern event _IChilkatEvents_AbortCheckEventHandler AbortCheck;
+        public virtual extern event _IChilkatEvents_PercentDoneEventHandler PercentDone;
+        public virtual extern event _IChilkatEvents_ProgressInfoEventHandler ProgressInfo;
+        public virtual extern event _IChilkatEvents_TaskCompletedEventHandler TaskCompleted;
+        public virtual extern event _IChilkatEvents_TextDataEventHandler TextData;
+        public virtual extern event _IChilkatEvents_BinaryDataEventHandler BinaryData;
     }
 }

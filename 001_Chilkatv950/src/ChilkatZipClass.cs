@@ -375,5 +375,26 @@ namespace Chilkat_v9_5_0 {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(206)]
         public virtual extern int LoadTaskCaller([In] [MarshalAs(UnmanagedType.Interface)] ChilkatTask task);
+
+        public virtual extern event _IChilkatZipEvents_AbortCheckEventHandler AbortCheck;
+        public virtual extern event _IChilkatZipEvents_PercentDoneEventHandler PercentDone;
+        public virtual extern event _IChilkatZipEvents_ProgressInfoEventHandler ProgressInfo;
+        public virtual extern event _IChilkatZipEvents_FileUnzippedEventHandler FileUnzipped;
+        public virtual extern event _IChilkatZipEvents_ToBeAddedEventHandler ToBeAdded;
+        public virtual extern event _IChilkatZipEvents_FileAddedEventHandler FileAdded;
+        public virtual extern event _IChilkatZipEvents_UnzipBeginEventHandler UnzipBegin;
+        public virtual extern event _IChilkatZipEvents_UnzipEndEventHandler UnzipEnd;
+        public virtual extern event _IChilkatZipEvents_WriteZipBeginEventHandler WriteZipBegin;
+        public virtual extern event _IChilkatZipEvents_WriteZipEndEventHandler WriteZipEnd;
+        public virtual extern event _IChilkatZipEvents_ToBeZippedEventHandler ToBeZipped;
+        public virtual extern event _IChilkatZipEvents_FileZippedEventHandler FileZipped;
+        public virtual extern event _IChilkatZipEvents_ToBeUnzippedEventHandler ToBeUnzipped;
+        public virtual extern event _IChilkatZipEvents_AddFilesBeginEventHandler AddFilesBegin;
+        public virtual extern event _IChilkatZipEvents_SkippedForUnzipEventHandler SkippedForUnzip;
+        public virtual extern event _IChilkatZipEvents_AddFilesEndEventHandler AddFilesEnd;
+        public virtual extern event _IChilkatZipEvents_DirToBeAddedEventHandler DirToBeAdded;
+        public virtual extern event _IChilkatZipEvents_TaskCompletedEventHandler TaskCompleted;
+        public virtual extern event _IChilkatZipEvents_TextDataEventHandler TextData;
+        public virtual extern event _IChilkatZipEvents_BinaryDataEventHandler BinaryData;
     }
 }

@@ -32,5 +32,11 @@ namespace Chilkat_v9_5_0
         public virtual extern int CrcBd([In, MarshalAs(UnmanagedType.Interface)] ChilkatBinData bd);
         [DispId(109), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern int LoadTaskCaller([In, MarshalAs(UnmanagedType.Interface)] ChilkatTask task);
+        public virtual extern event _IChilkatEvents_AbortCheckEventHandler AbortCheck;
+        public virtual extern event _IChilkatEvents_PercentDoneEventHandler PercentDone;
+        public virtual extern event _IChilkatEvents_ProgressInfoEventHandler ProgressInfo;
+        public virtual extern event _IChilkatEvents_TaskCompletedEventHandler TaskCompleted;
+        public virtual extern event _IChilkatEvents_TextDataEventHandler TextData;
+        public virtual extern event _IChilkatEvents_BinaryDataEventHandler BinaryData;
     }
 }

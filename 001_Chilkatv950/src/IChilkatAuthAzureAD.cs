@@ -24,4 +24,11 @@ ChilkatTask ObtainAccessTokenAsync([System.Runtime.InteropServices.InAttribute()
 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 int LoadTaskCaller([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ChilkatTask task);
 }
+
+[System.Runtime.InteropServices.ComImportAttribute()]
+[System.Runtime.InteropServices.GuidAttribute("B2AA3D60-500A-4725-8430-3A5F16D97D58")]
+[System.Runtime.InteropServices.CoClassAttribute(typeof(ChilkatAuthAzureADClass))]
+public interface ChilkatAuthAzureAD : IChilkatAuthAzureAD, _IChilkatEvents_Event
+{
+}
 }

@@ -11,4 +11,11 @@ public interface IChilkatAuthAzureStorage
 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 string GetImplAddrStr();
 }
+
+[System.Runtime.InteropServices.ComImportAttribute()]
+[System.Runtime.InteropServices.GuidAttribute("C9BEAC5F-76C4-4011-9ED3-BD92D8DC577D")]
+[System.Runtime.InteropServices.CoClassAttribute(typeof(ChilkatAuthAzureStorageClass))]
+public interface ChilkatAuthAzureStorage : IChilkatAuthAzureStorage
+{
+}
 }

@@ -33,4 +33,11 @@ int SetP12([System.Runtime.InteropServices.InAttribute()] [System.Runtime.Intero
 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 int LoadTaskCaller([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ChilkatTask task);
 }
+
+[System.Runtime.InteropServices.ComImportAttribute()]
+[System.Runtime.InteropServices.GuidAttribute("30444DA6-9559-43D3-876F-E6C0FC709D18")]
+[System.Runtime.InteropServices.CoClassAttribute(typeof(ChilkatAuthGoogleClass))]
+public interface ChilkatAuthGoogle : IChilkatAuthGoogle, _IChilkatEvents_Event
+{
+}
 }

@@ -214,4 +214,11 @@ namespace Chilkat_v9_5_0
         [System.Runtime.InteropServices.In()]
         int fieldLen);
     }
+
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("DDD8463D-2F40-43F8-8C05-F9090816D65D")]
+    [System.Runtime.InteropServices.CoClass(typeof(ChilkatBinDataClass))]
+    public interface ChilkatBinData : IChilkatBinData
+    {
+    }
 }

@@ -39,4 +39,11 @@ namespace Chilkat_v9_5_0
         [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         Chilkat_v9_5_0.ChilkatEmail email);
     }
+
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("32C35CC7-1CA6-4897-B21A-116D6DD42381")]
+    [System.Runtime.InteropServices.CoClass(typeof(ChilkatBounceClass))]
+    public interface ChilkatBounce : IChilkatBounce
+    {
+    }
 }

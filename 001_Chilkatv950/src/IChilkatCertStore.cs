@@ -136,4 +136,11 @@ namespace Chilkat_v9_5_0
         [DispId(131)]
         int OpenSmartcard([In] [MarshalAs(UnmanagedType.BStr)] string csp);
     }
+
+    [Guid("8CBE1840-52FA-4404-824C-139577309528")]
+    [ComImport]
+    [CoClass(typeof(ChilkatCertStoreClass))]
+    public interface ChilkatCertStore : IChilkatCertStore
+    {
+    }
 }

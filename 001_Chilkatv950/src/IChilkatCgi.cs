@@ -13,4 +13,11 @@ namespace Chilkat_v9_5_0
         [DispId(99)]
         string GetImplAddrStr();
     }
+
+    [Guid("C71DB905-E991-4089-9FFB-BB692A8A8D1D")]
+    [ComImport]
+    [CoClass(typeof(ChilkatCgiClass))]
+    public interface ChilkatCgi : IChilkatCgi
+    {
+    }
 }

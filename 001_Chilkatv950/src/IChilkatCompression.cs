@@ -605,4 +605,12 @@ namespace Chilkat_v9_5_0 {
 	]
 	int LoadTaskCaller([In,MarshalAs(UnmanagedType.Interface)] ChilkatTask task);
     }
+
+    [
+        ComImport(), 
+        Guid("73B5832B-AACE-4975-9238-09579CB89232"), 
+        CoClass(typeof(ChilkatCompressionClass))
+    ]
+    public interface ChilkatCompression : IChilkatCompression, _IChilkatEvents_Event {
+    }
 }

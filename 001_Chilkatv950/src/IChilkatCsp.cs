@@ -59,4 +59,9 @@ namespace Chilkat_v9_5_0
         [DispId(0x8a), MethodImpl(MethodImplOptions.InternalCall)]
         int LoadSmartcardCert([In, MarshalAs(UnmanagedType.Interface)] ChilkatCert cert);
     }
+
+    [ComImport, Guid("26377592-38BD-42DC-9C8B-CB38900F250B"), CoClass(typeof(ChilkatCspClass))]
+    public interface ChilkatCsp : IChilkatCsp
+    {
+    }
 }

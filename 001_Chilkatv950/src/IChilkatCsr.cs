@@ -25,4 +25,9 @@ namespace Chilkat_v9_5_0
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x70)]
         int GetPublicKey([In, MarshalAs(UnmanagedType.Interface)] publicKey pubkey);
     }
+
+    [ComImport, Guid("1129D7E0-450F-40E6-875F-5CA923E84CA2"), CoClass(typeof(ChilkatCsrClass))]
+    public interface ChilkatCsr : IChilkatCsr
+    {
+    }
 }

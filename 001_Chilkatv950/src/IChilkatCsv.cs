@@ -53,4 +53,9 @@ namespace Chilkat_v9_5_0
         [DispId(0x7c), MethodImpl(MethodImplOptions.InternalCall)]
         int SortByColumn([In, MarshalAs(UnmanagedType.BStr)] string columnName, [In] int ascending, [In] int caseSensitive);
     }
+
+    [ComImport, Guid("3B8C1209-EEFB-408B-8FA3-A59EE8034072"), CoClass(typeof(ChilkatCsvClass))]
+    public interface ChilkatCsv : IChilkatCsv
+    {
+    }
 }

@@ -25,4 +25,9 @@ namespace Chilkat_v9_5_0
         [return: MarshalAs(UnmanagedType.BStr)]
         string CreateE([In] int numBits);
     }
+
+    [ComImport, Guid("9EDDA6C9-A95E-4CE6-B4A3-6C4FE24B08C9"), CoClass(typeof(ChilkatDhClass))]
+    public interface ChilkatDh : IChilkatDh
+    {
+    }
 }

@@ -447,4 +447,9 @@ namespace Chilkat_v9_5_0
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x14d)]
         int ConvertInlineImages();
     }
+
+    [ComImport, CoClass(typeof(ChilkatEmailClass)), Guid("3EC2BC0F-8ECB-4008-AEB7-758972455492")]
+    public interface ChilkatEmail : IChilkatEmail
+    {
+    }
 }

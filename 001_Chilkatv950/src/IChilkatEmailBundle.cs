@@ -66,4 +66,11 @@ namespace Chilkat_v9_5_0
         [MethodImpl(MethodImplOptions.InternalCall)]
         int LoadTaskResult([In, MarshalAs(UnmanagedType.Interface)]  ChilkatTask task);
     }
+
+    [Guid("A325D50D-6A7D-423F-9087-4242DC382181")]
+    [CoClass(typeof(ChilkatEmailBundleClass))]
+    [ComImport()]
+    public interface ChilkatEmailBundle : IChilkatEmailBundle
+    {
+    }
 }

@@ -741,5 +741,10 @@ namespace Chilkat_v9_5_0
         int LoadTaskCaller([In, MarshalAs(UnmanagedType.Interface)] ChilkatTask task);
     }
 
+    [ComImport, Guid("3A2BC588-F8E2-4BE3-A154-A3A99CF51E9F"), CoClass(typeof(ChilkatFtp2Class))]
+    public interface ChilkatFtp2 : IChilkatFtp2, _IChilkatFtp2Events_Event
+    {
+    }
+
     #pragma warning restore 1591
 }

@@ -53,4 +53,9 @@ namespace Chilkat_v9_5_0
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x85)]
         int GetBodyBd([In, MarshalAs(UnmanagedType.Interface)] ChilkatBinData binData);
     }
+
+    [ComImport, Guid("C143C715-0FED-4392-B207-1CA3CDF84C88"), CoClass(typeof(ChilkatHttpResponseClass))]
+    public interface ChilkatHttpResponse : IChilkatHttpResponse
+    {
+    }
 }

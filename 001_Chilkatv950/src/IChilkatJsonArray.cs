@@ -110,4 +110,9 @@ namespace Chilkat_v9_5_0 {
 		[DispId(135)]
 		int AddObjectCopyAt([MarshalAs(UnmanagedType.I4), In] int index, [MarshalAs(UnmanagedType.Interface), In] ChilkatJsonObject jsonObj);
 	}
+
+	[ComImport, Guid("06F8688C-465F-45DB-A2F5-E1E4EF222D39"), CoClass(typeof(ChilkatJsonArrayClass))]
+	public interface ChilkatJsonArray : IChilkatJsonArray
+	{
+	}
 }

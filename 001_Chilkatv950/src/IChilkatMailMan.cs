@@ -755,4 +755,10 @@ namespace Chilkat_v9_5_0 {
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		int LoadTaskCaller([In] [MarshalAs(UnmanagedType.Interface)] ChilkatTask task);
 	}
+
+	[ComImport]
+	[Guid("7998B064-06E7-4960-ACEF-AAFF0A262487")]
+	[CoClass(typeof(ChilkatMailManClass))]
+	public interface ChilkatMailMan : IChilkatMailMan, _IChilkatMailManEvents_Event {
+	}
 }

@@ -509,4 +509,10 @@ namespace Chilkat_v9_5_0 {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         ChilkatJsonObject LastJsonData();
     }
+
+    [GuidAttribute("45484EC9-E196-492F-8C1F-6D311F89036E")]
+    [CoClassAttribute(typeof(ChilkatMimeClass))]
+    [ComImport()]
+    public interface ChilkatMime : IChilkatMime {
+    }
 }

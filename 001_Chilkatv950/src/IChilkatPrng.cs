@@ -68,4 +68,10 @@ namespace Chilkat_v9_5_0 {
         [System.Runtime.InteropServices.DispIdAttribute(113)]
         int GenRandomBd([System.Runtime.InteropServices.InAttribute()] int numBytes, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ChilkatBinData bd);
     }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(ChilkatPrngClass))]
+    [System.Runtime.InteropServices.GuidAttribute("9C1C50C2-C003-4348-BD42-BF6D51852D7D")]
+    public interface ChilkatPrng : IChilkatPrng {
+    }
 }

@@ -624,4 +624,10 @@ namespace Chilkat_v9_5_0 {
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     int LoadTaskCaller([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ChilkatTask task);
   }
+
+  [System.Runtime.InteropServices.ComImport()]
+  [System.Runtime.InteropServices.Guid("93FCA31B-08C3-4E72-836B-B31123F7C2CC")]
+  [System.Runtime.InteropServices.CoClass(typeof(ChilkatSocketClass))]
+  public interface ChilkatSocket : IChilkatSocket, _IChilkatEvents_Event {
+  }
 }

@@ -121,4 +121,11 @@ ChilkatTask RecrawlLastAsync();
 		[DispId(0x9a)]
 		int LoadTaskCaller([In,MarshalAs(UnmanagedType.Interface)] ChilkatTask task);
 	}
+
+	[ComImport]
+	[CoClass(typeof(ChilkatSpiderClass))]
+		[GuidAttribute("CB3E07ED-EBD4-4CEA-949F-53EDE8806F8F")]
+	  public interface ChilkatSpider : IChilkatSpider, _IChilkatEvents_Event
+	  {
+	  }
 }

@@ -478,4 +478,11 @@ namespace Chilkat_v9_5_0
         [DispId(208)]
         int LoadTaskCaller([In] [MarshalAs(UnmanagedType.Interface)] ChilkatTask task);
     }
+
+    [ComImport]
+    [CoClass(typeof(ChilkatSshClass))]
+    [Guid("792D2027-B40F-4894-9248-5E9A3FA09F36")]
+    public interface ChilkatSsh : IChilkatSsh, _IChilkatEvents_Event
+    {
+    }
 }

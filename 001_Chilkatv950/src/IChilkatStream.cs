@@ -154,4 +154,8 @@ namespace Chilkat_v9_5_0 {
 		int LoadTaskCaller([In][MarshalAs(UnmanagedType.Interface)] ChilkatTask task);
 	}
 
+	[Guid("9DF35ADF-B748-4435-B6A5-0EA8397114D7"), ComImport, CoClass(typeof(ChilkatStreamClass))]
+	public interface ChilkatStream : IChilkatStream, _IChilkatEvents_Event {
+	}
+
 }

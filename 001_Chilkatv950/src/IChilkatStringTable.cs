@@ -45,4 +45,11 @@ namespace Chilkat_v9_5_0
 		int FindSubstring([In] int startIndex, [In] [MarshalAs(UnmanagedType.BStr)] string substr, [In] int caseSensitive);
 	}
 
+	[ComImport]
+	[Guid("589D07F4-1FED-450D-B896-87C88DC56F70")]
+	[CoClass(typeof(ChilkatStringTableClass))]
+	public interface ChilkatStringTable : IChilkatStringTable
+	{
+	}
+
 }

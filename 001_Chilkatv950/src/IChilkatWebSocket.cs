@@ -115,4 +115,11 @@ namespace Chilkat_v9_5_0
         int LoadTaskCaller([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ChilkatTask task);
         #endregion
     }
+
+    [System.Runtime.InteropServices.Guid("01A80A1C-F3CB-4837-B577-2C67E275D441")]
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.CoClass(typeof(ChilkatWebSocketClass))]
+    public interface ChilkatWebSocket : IChilkatWebSocket, _IChilkatEvents_Event
+    {
+    }
 }

@@ -35,4 +35,9 @@ namespace Chilkat_v9_5_0
         [DispId(0x6d), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         int LoadTaskCaller([In, MarshalAs(UnmanagedType.Interface)] ChilkatTask task);
     }
+
+    [ComImport, CoClass(typeof(ChilkatZipCrcClass)), Guid("8C819F76-4B5C-4E9C-A49A-D6BF2190C09C")]
+    public interface ChilkatZipCrc : IChilkatZipCrc, _IChilkatEvents_Event
+    {
+    }
 }

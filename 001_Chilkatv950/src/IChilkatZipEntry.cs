@@ -84,4 +84,9 @@ namespace Chilkat_v9_5_0
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x8c)]
         int LoadTaskCaller([In, MarshalAs(UnmanagedType.Interface)] ChilkatTask task);
     }
+
+    [CoClass(typeof(ChilkatZipEntryClass)), ComImport, Guid("C68497C9-2779-48A4-9062-6DAD6EA5E1C6")]
+    public interface ChilkatZipEntry : IChilkatZipEntry, _IChilkatEvents_Event
+    {
+    }
 }

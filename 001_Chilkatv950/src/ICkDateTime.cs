@@ -67,4 +67,9 @@ namespace Chilkat_v9_5_0
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x7f)]
         int OlderThan([In] int n, [In, MarshalAs(UnmanagedType.BStr)] string units);
     }
+
+    [ComImport, CoClass(typeof(CkDateTimeClass)), Guid("F063D06F-1395-4CB0-AB8A-3C86C80F077E")]
+    public interface CkDateTime : ICkDateTime
+    {
+    }
 }

@@ -15,4 +15,9 @@ namespace Chilkat_v9_5_0
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6d)]
         int AdvancePosition();
     }
+
+    [ComImport, Guid("C8B4F6DF-1E35-43B9-913C-B235F91B6D4D"), CoClass(typeof(CkDirTreeClass))]
+    public interface CkDirTree : ICkDirTree
+    {
+    }
 }

@@ -100,4 +100,9 @@ namespace Chilkat_v9_5_0
         [DispId(0x9f), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void PunyDecode();
     }
+
+    [ComImport, CoClass(typeof(CkStringClass)), Guid("47F0E40C-D2E5-4E14-8133-750275823B82")]
+    public interface CkString : ICkString
+    {
+    }
 }

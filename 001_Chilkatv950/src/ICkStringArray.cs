@@ -64,4 +64,9 @@ namespace Chilkat_v9_5_0
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x84)]
         void ReplaceAt([In, MarshalAs(UnmanagedType.I4)] int index, [In, MarshalAs(UnmanagedType.BStr)] string str);
     }
+
+    [ComImport, CoClass(typeof(CkStringArrayClass)), Guid("6DF65A40-F292-4D8D-8738-4814084CCD6B")]
+    public interface CkStringArray : ICkStringArray
+    {
+    }
 }

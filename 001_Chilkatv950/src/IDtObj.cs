@@ -14,4 +14,9 @@ namespace Chilkat_v9_5_0
         [DispId(0x6e), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void DeSerialize([In, MarshalAs(UnmanagedType.BStr)] string serializedDtObj);
     }
+
+    [ComImport, CoClass(typeof(DtObjClass)), Guid("1ACAAAB7-E818-41AE-AF3F-8F6911A91467")]
+    public interface DtObj : IDtObj
+    {
+    }
 }

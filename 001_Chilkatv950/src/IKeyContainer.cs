@@ -62,5 +62,12 @@ namespace Chilkat_v9_5_0
 		string GetNthContainerName([In] int bMachineKeyset, [In] int index);
 
 	}
+
+	[ComImport]
+	[Guid("C374E6D6-2B8E-4030-89EC-3DE7FC67257F")]
+	[CoClass(typeof(KeyContainerClass))]
+	public interface KeyContainer : IKeyContainer
+	{
+	}
 	
 }

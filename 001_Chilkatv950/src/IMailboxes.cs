@@ -54,4 +54,11 @@ namespace Chilkat_v9_5_0
         int LoadTaskResult([In, MarshalAs(UnmanagedType.Interface)] ChilkatTask task);
 
     }
+
+	[ComImport]
+	[Guid("2DB04566-D0BC-4FCF-926A-3E11B37E0B01")]
+	[CoClass(typeof(MailboxesClass))]
+	public interface Mailboxes : IMailboxes
+	{
+	}
 }

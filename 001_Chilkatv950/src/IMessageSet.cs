@@ -45,4 +45,11 @@ namespace Chilkat_v9_5_0
         int LoadTaskResult([In, MarshalAs(UnmanagedType.Interface)] ChilkatTask task);
 
     }
+
+	[ComImport]
+	[Guid("0F01CF8C-CE79-4812-8D55-3BD7CC34A318")]
+	[CoClass(typeof(messageSetClass))]
+	public interface messageSet : IMessageSet
+	{
+	}
 }

@@ -40,4 +40,11 @@ namespace Chilkat_v9_5_0
 		 [DispId(129)] string GetJwk();      
 		 [DispId(130)] string GetJwkThumbprint([MarshalAs(UnmanagedType.BStr)] [In] string hashAlg);      
     }
+
+	[Guid("D1EC207F-F466-4114-A304-DF34751223A1")]
+	[CoClass(typeof(publicKeyClass))]
+	[ComImport]
+	public interface publicKey : IPublicKey
+	{
+	}
 }

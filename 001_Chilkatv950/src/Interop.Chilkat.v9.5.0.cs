@@ -56,4 +56,10 @@ namespace Chilkat_v9_5_0 {
         [System.Runtime.InteropServices.DispIdAttribute(109)]
         ChilkatCertStore OpenRegistryStore([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]string regRoot, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]string regPath);
     }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("08114E7A-8556-40E9-8CE1-0BE2E7A041A8")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(ChilkatCreateCSClass))]
+    public interface ChilkatCreateCS : IChilkatCreateCS {
+    }
 }

@@ -56,9 +56,55 @@ namespace Chilkat_v9_5_0
 	[ComVisible(false)]
 	public delegate void _IChilkatZipEvents_AddFilesEndEventHandler();
 	[ComVisible(false)]
+	public delegate void _IChilkatZipEvents_BinaryDataEventHandler([In, MarshalAs(UnmanagedType.Struct)] object data);
+	[ComVisible(false)]
+	public delegate void _IChilkatZipEvents_DirToBeAddedEventHandler([In, MarshalAs(UnmanagedType.BStr)] string filename, out int exclude);
+	[ComEventInterface(typeof(_IChilkatZipEvents), typeof(_IChilkatZipEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	public interface _IChilkatZipEvents_Event
+	{
+		event _IChilkatZipEvents_AbortCheckEventHandler AbortCheck;
+		event _IChilkatZipEvents_PercentDoneEventHandler PercentDone;
+		event _IChilkatZipEvents_ProgressInfoEventHandler ProgressInfo;
+		event _IChilkatZipEvents_FileUnzippedEventHandler FileUnzipped;
+		event _IChilkatZipEvents_ToBeAddedEventHandler ToBeAdded;
+		event _IChilkatZipEvents_FileAddedEventHandler FileAdded;
+		event _IChilkatZipEvents_UnzipBeginEventHandler UnzipBegin;
+		event _IChilkatZipEvents_UnzipEndEventHandler UnzipEnd;
+		event _IChilkatZipEvents_WriteZipBeginEventHandler WriteZipBegin;
+		event _IChilkatZipEvents_WriteZipEndEventHandler WriteZipEnd;
+		event _IChilkatZipEvents_ToBeZippedEventHandler ToBeZipped;
+		event _IChilkatZipEvents_FileZippedEventHandler FileZipped;
+		event _IChilkatZipEvents_ToBeUnzippedEventHandler ToBeUnzipped;
+		event _IChilkatZipEvents_AddFilesBeginEventHandler AddFilesBegin;
+		event _IChilkatZipEvents_SkippedForUnzipEventHandler SkippedForUnzip;
+		event _IChilkatZipEvents_AddFilesEndEventHandler AddFilesEnd;
+		event _IChilkatZipEvents_DirToBeAddedEventHandler DirToBeAdded;
+		event _IChilkatZipEvents_TaskCompletedEventHandler TaskCompleted;
+		event _IChilkatZipEvents_TextDataEventHandler TextData;
+		event _IChilkatZipEvents_BinaryDataEventHandler BinaryData;
+	}
+	[ComVisible(false)]
+	public delegate void _IChilkatZipEvents_FileAddedEventHandler([In, MarshalAs(UnmanagedType.BStr)] string filename, [In] int fileSize, out int abort);
+	[ComVisible(false)]
+	public delegate void _IChilkatZipEvents_FileUnzippedEventHandler([In, MarshalAs(UnmanagedType.BStr)] string filename, [In] int compressedSize, [In] int uncompressedSize, out int abort);
+	[ComVisible(false)]
+	public delegate void _IChilkatZipEvents_FileZippedEventHandler([In, MarshalAs(UnmanagedType.BStr)] string filename, [In] int fileSize, [In] int compressedSize, out int abort);
+	[ComVisible(false)]
 	public delegate void _IChilkatZipEvents_PercentDoneEventHandler([In] int percent, out int abort);
 	[ComVisible(false)]
+	public delegate void _IChilkatZipEvents_ProgressInfoEventHandler([In, MarshalAs(UnmanagedType.BStr)] string name, [In, MarshalAs(UnmanagedType.BStr)] string value);
+	[ComVisible(false)]
+	public delegate void _IChilkatZipEvents_SkippedForUnzipEventHandler([In, MarshalAs(UnmanagedType.BStr)] string filename, [In] int compressedSize, [In] int uncompressedSize);
+	[ComVisible(false)]
 	public delegate void _IChilkatZipEvents_TaskCompletedEventHandler([In, MarshalAs(UnmanagedType.Interface)] ChilkatTask task);
+	[ComVisible(false)]
+	public delegate void _IChilkatZipEvents_TextDataEventHandler([In, MarshalAs(UnmanagedType.BStr)] string data);
+	[ComVisible(false)]
+	public delegate void _IChilkatZipEvents_ToBeAddedEventHandler([In, MarshalAs(UnmanagedType.BStr)] string filename, [In] int fileSize, out int exclude);
+	[ComVisible(false)]
+	public delegate void _IChilkatZipEvents_ToBeUnzippedEventHandler([In, MarshalAs(UnmanagedType.BStr)] string filename, [In] int compressedSize, [In] int uncompressedSize, out int exclude);
+	[ComVisible(false)]
+	public delegate void _IChilkatZipEvents_ToBeZippedEventHandler([In, MarshalAs(UnmanagedType.BStr)] string filename, [In] int fileSize, out int exclude);
 	[ComVisible(false)]
 	public delegate void _IChilkatZipEvents_UnzipBeginEventHandler();
 	[ComVisible(false)]

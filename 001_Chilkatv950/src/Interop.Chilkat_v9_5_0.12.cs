@@ -64,6 +64,13 @@ namespace Chilkat_v9_5_0 {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(141)]
         public virtual extern int LoadTaskCaller([In] [MarshalAs(UnmanagedType.Interface)] ChilkatTask task);
+
+        public virtual extern event _IChilkatEvents_AbortCheckEventHandler AbortCheck;
+        public virtual extern event _IChilkatEvents_PercentDoneEventHandler PercentDone;
+        public virtual extern event _IChilkatEvents_ProgressInfoEventHandler ProgressInfo;
+        public virtual extern event _IChilkatEvents_TaskCompletedEventHandler TaskCompleted;
+        public virtual extern event _IChilkatEvents_TextDataEventHandler TextData;
+        public virtual extern event _IChilkatEvents_BinaryDataEventHandler BinaryData;
     }
     
     [ComImport]
@@ -191,5 +198,12 @@ namespace Chilkat_v9_5_0 {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(137)]
         public virtual extern int LoadTaskCaller([In] [MarshalAs(UnmanagedType.Interface)] ChilkatTask task);
+
+        public virtual extern event _IChilkatEvents_AbortCheckEventHandler AbortCheck;
+        public virtual extern event _IChilkatEvents_PercentDoneEventHandler PercentDone;
+        public virtual extern event _IChilkatEvents_ProgressInfoEventHandler ProgressInfo;
+        public virtual extern event _IChilkatEvents_TaskCompletedEventHandler TaskCompleted;
+        public virtual extern event _IChilkatEvents_TextDataEventHandler TextData;
+        public virtual extern event _IChilkatEvents_BinaryDataEventHandler BinaryData;
     }
 }

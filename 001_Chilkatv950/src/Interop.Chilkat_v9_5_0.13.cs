@@ -196,6 +196,12 @@ namespace Chilkat_v9_5_0 {
 		int LoadFromSmartcard([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr), System.Runtime.InteropServices.In()] string csp);
 	}
 
+    [System.Runtime.InteropServices.Guid("2CABA7DB-F1DD-4E6D-943B-330CF27F6A5D")]
+	[System.Runtime.InteropServices.CoClass(typeof(ChilkatCertClass))]
+	[System.Runtime.InteropServices.ComImport()]
+	public interface ChilkatCert : IChilkatCert {
+	}
+
     [System.Runtime.InteropServices.Guid("E05C10E0-F9E3-4E4E-8784-E4DA4285A085")]
 	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	[System.Runtime.InteropServices.ComImport()]
@@ -219,5 +225,11 @@ namespace Chilkat_v9_5_0 {
 		[System.Runtime.InteropServices.DispId(106)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		int LoadX5C([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface), System.Runtime.InteropServices.In()] ChilkatJsonObject jwk);
+	}
+
+    [System.Runtime.InteropServices.Guid("E05C10E0-F9E3-4E4E-8784-E4DA4285A085")]
+	[System.Runtime.InteropServices.CoClass(typeof(ChilkatCertChainClass))]
+	[System.Runtime.InteropServices.ComImport()]
+	public interface ChilkatCertChain : IChilkatCertChain {
 	}
 }

@@ -34,4 +34,10 @@ namespace Chilkat_v9_5_0 {
         [DispId(116)]
         int ThreadPoolLogLine([In()] [MarshalAs(UnmanagedType.BStr)] string str);
     }
+
+    [ComImport]
+    [CoClass(typeof(ChilkatGlobalClass))]
+    [Guid("4995C839-42F3-4D4F-8A08-1BA24B5F5E8F")]
+    public interface ChilkatGlobal : IChilkatGlobal {
+    }
 }

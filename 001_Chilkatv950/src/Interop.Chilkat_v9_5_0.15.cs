@@ -55,6 +55,13 @@ namespace Chilkat_v9_5_0
 		int ContainsIntKey([System.Runtime.InteropServices.InAttribute()] int key);
 
 	}
+
+	[System.Runtime.InteropServices.ComImportAttribute()]
+	[System.Runtime.InteropServices.GuidAttribute("D9F89B84-C49F-432A-82BF-F44C1BF16871")]
+	[System.Runtime.InteropServices.CoClassAttribute(typeof(ChilkatHashtableClass))]
+	public interface ChilkatHashtable : IChilkatHashtable
+	{
+	}
 }
 
 #pragma warning restore 1591

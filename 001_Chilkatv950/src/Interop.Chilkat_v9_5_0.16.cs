@@ -95,4 +95,11 @@ namespace Chilkat_v9_5_0
 		[return: MarshalAs(UnmanagedType.BStr)]
 		string GetPayload([In] [MarshalAs(UnmanagedType.BStr)] string charset);
 	}
+
+	[ComImport]
+	[CoClass(typeof(ChilkatJwsClass))]
+	[Guid("623BCB7F-A659-48E0-8310-630137759D2B")]
+	public interface ChilkatJws : IChilkatJws
+	{
+	}
 }

@@ -36,6 +36,13 @@ namespace Chilkat_v9_5_0
 			[MarshalAs(UnmanagedType.BStr)][In] string field,
 			[In] int ascending);
 	}
+
+	[ComImport]
+	[Guid("38C0D3A8-6FB8-42B1-BDC0-077177D72323")]
+	[CoClass(typeof(ChilkatSFtpDirClass))]
+	public interface ChilkatSFtpDir : IChilkatSFtpDir
+	{
+	}
 }
 
 namespace Chilkat_v9_5_0
@@ -69,6 +76,13 @@ namespace Chilkat_v9_5_0
 		[DispId(133)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		CkDateTime GetCreateDt();
+	}
+
+	[ComImport]
+	[Guid("62E25622-219C-4569-97FA-89594674076A")]
+	[CoClass(typeof(ChilkatSFtpFileClass))]
+	public interface ChilkatSFtpFile : IChilkatSFtpFile
+	{
 	}
 }
 
@@ -132,6 +146,13 @@ namespace Chilkat_v9_5_0
 			[MarshalAs(UnmanagedType.BStr)][In] string path,
 			[MarshalAs(UnmanagedType.BStr)][In] string charset);
 	}
+
+	[ComImport]
+	[Guid("0652E658-CB05-447B-95E5-0FB06EB8C23B")]
+	[CoClass(typeof(ChilkatSecureStringClass))]
+	public interface ChilkatSecureString : IChilkatSecureString
+	{
+	}
 }
 
 namespace Chilkat_v9_5_0
@@ -155,5 +176,12 @@ namespace Chilkat_v9_5_0
 		[DispId(104)]
 		int LoadEvent(
 			[MarshalAs(UnmanagedType.BStr)][In] string eventText);
+	}
+
+	[ComImport]
+	[Guid("E1DCA282-3782-4320-AEBE-B739755E6746")]
+	[CoClass(typeof(ChilkatServerSentEventClass))]
+	public interface ChilkatServerSentEvent : IChilkatServerSentEvent
+	{
 	}
 }

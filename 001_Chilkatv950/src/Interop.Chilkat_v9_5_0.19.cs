@@ -65,6 +65,13 @@ namespace Chilkat_v9_5_0
     }
 
     [ComImport]
+    [Guid("C574CD73-D2A4-43C4-8A00-3A8A8FC3FA79")]
+    [CoClass(typeof(ChilkatSshKeyClass))]
+    public interface ChilkatSshKey : IChilkatSshKey
+    {
+    }
+
+    [ComImport]
     [Guid("B777D3CD-07A8-4E22-9AB2-EC62B7160ABF")]
     [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible)]
     public interface IChilkatSshTunnel
@@ -158,6 +165,13 @@ namespace Chilkat_v9_5_0
         ChilkatTask ContinueKeyboardAuthAsync([MarshalAs(UnmanagedType.BStr), In] string response);
         [DispId(170), MethodImpl(MethodImplOptions.InternalCall)]
         int LoadTaskCaller([In, MarshalAs(UnmanagedType.Interface)] ChilkatTask task);
+    }
+
+    [ComImport]
+    [Guid("B777D3CD-07A8-4E22-9AB2-EC62B7160ABF")]
+    [CoClass(typeof(ChilkatSshTunnelClass))]
+    public interface ChilkatSshTunnel : IChilkatSshTunnel, _IChilkatEvents_Event
+    {
     }
 #pragma warning restore 1591
 }

@@ -14,12 +14,14 @@ namespace Chilkat_v9_5_0
         public Chilkat_v9_5_0._IChilkatEvents_TextDataEventHandler m_TextDataDelegate;
         public Chilkat_v9_5_0._IChilkatEvents_BinaryDataEventHandler m_BinaryDataDelegate;
 
-        public void AbortCheck(ref int a)
+        public void AbortCheck(out int a)
         {
+            a = 0;
             if (m_AbortCheckDelegate != null) m_AbortCheckDelegate(out a);
         }
-        public void PercentDone(int a, ref int b)
+        public void PercentDone(int a, out int b)
         {
+            b = 0;
             if (m_PercentDoneDelegate != null) m_PercentDoneDelegate(a, out b);
         }
         public void ProgressInfo(string a, string b)
@@ -63,12 +65,14 @@ namespace Chilkat_v9_5_0
         public Chilkat_v9_5_0._IChilkatSFtpEvents_TextDataEventHandler m_TextDataDelegate;
         public Chilkat_v9_5_0._IChilkatSFtpEvents_BinaryDataEventHandler m_BinaryDataDelegate;
 
-        public void AbortCheck(ref int a)
+        public void AbortCheck(out int a)
         {
+            a = 0;
             if (m_AbortCheckDelegate != null) m_AbortCheckDelegate(out a);
         }
-        public void PercentDone(int a, ref int b)
+        public void PercentDone(int a, out int b)
         {
+            b = 0;
             if (m_PercentDoneDelegate != null) m_PercentDoneDelegate(a, out b);
         }
         public void ProgressInfo(string a, string b)

@@ -75,6 +75,13 @@ namespace Chilkat_v9_5_0
 	}
 
 	[System.Runtime.InteropServices.ComImportAttribute()]
+	[System.Runtime.InteropServices.GuidAttribute("F312552A-2E77-4866-95CA-A3699D7D6ED2")]
+	[System.Runtime.InteropServices.CoClassAttribute(typeof(ChilkatTaskClass))]
+	public interface ChilkatTask : IChilkatTask
+	{
+	}
+
+	[System.Runtime.InteropServices.ComImportAttribute()]
 	[System.Runtime.InteropServices.GuidAttribute("ccad6703-0549-4dde-8127-97d073a8ccf9")]
 	[System.Runtime.InteropServices.TypeLibTypeAttribute((short)4288)]
 	public interface IChilkatTaskChain
@@ -112,6 +119,13 @@ namespace Chilkat_v9_5_0
 		[System.Runtime.InteropServices.DispIdAttribute(112)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		void SleepMs([System.Runtime.InteropServices.InAttribute()] int numMs);
+	}
+
+	[System.Runtime.InteropServices.ComImportAttribute()]
+	[System.Runtime.InteropServices.GuidAttribute("ccad6703-0549-4dde-8127-97d073a8ccf9")]
+	[System.Runtime.InteropServices.CoClassAttribute(typeof(ChilkatTaskChainClass))]
+	public interface ChilkatTaskChain : IChilkatTaskChain
+	{
 	}
 
 	[System.Runtime.InteropServices.ComImportAttribute()]
@@ -162,6 +176,13 @@ namespace Chilkat_v9_5_0
 		[System.Runtime.InteropServices.DispIdAttribute(109)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		int LoadTaskCaller([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Chilkat_v9_5_0.ChilkatTask task);
+	}
+
+	[System.Runtime.InteropServices.ComImportAttribute()]
+	[System.Runtime.InteropServices.GuidAttribute("8b32e2e7-6846-4b3f-b686-a2e62f6a85c4")]
+	[System.Runtime.InteropServices.CoClassAttribute(typeof(ChilkatTrustedRootsClass))]
+	public interface ChilkatTrustedRoots : IChilkatTrustedRoots, _IChilkatEvents_Event
+	{
 	}
 
 	[System.Runtime.InteropServices.ComImportAttribute()]
@@ -226,6 +247,13 @@ namespace Chilkat_v9_5_0
 	}
 
 	[System.Runtime.InteropServices.ComImportAttribute()]
+	[System.Runtime.InteropServices.GuidAttribute("d72e7f04-7817-4ba7-8fc2-6c890e94bc86")]
+	[System.Runtime.InteropServices.CoClassAttribute(typeof(ChilkatUploadClass))]
+	public interface ChilkatUpload : IChilkatUpload, _IChilkatEvents_Event
+	{
+	}
+
+	[System.Runtime.InteropServices.ComImportAttribute()]
 	[System.Runtime.InteropServices.GuidAttribute("26823e1f-8672-4404-955f-87a5a6e3d80e")]
 	[System.Runtime.InteropServices.TypeLibTypeAttribute((short)4288)]
 	public interface IChilkatUrl
@@ -238,6 +266,13 @@ namespace Chilkat_v9_5_0
 		[System.Runtime.InteropServices.DispIdAttribute(100)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		int ParseUrl([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string url);
+	}
+
+	[System.Runtime.InteropServices.ComImportAttribute()]
+	[System.Runtime.InteropServices.GuidAttribute("26823e1f-8672-4404-955f-87a5a6e3d80e")]
+	[System.Runtime.InteropServices.CoClassAttribute(typeof(ChilkatUrlClass))]
+	public interface ChilkatUrl : IChilkatUrl
+	{
 	}
 }
 #pragma warning restore 1591

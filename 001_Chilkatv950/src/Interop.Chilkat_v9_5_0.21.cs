@@ -94,4 +94,11 @@ namespace Chilkat_v9_5_0
         [DispId(121)]
         System.Int32 GetCerts([In()] [MarshalAs(UnmanagedType.Interface)] CkStringArray sa);
     }
+
+    [ComImport()]
+    [Guid("A488AA74-6A93-440C-B18D-26751B20625C")]
+    [CoClassAttribute(typeof(ChilkatXmlDSigClass))]
+    public interface ChilkatXmlDSig : IChilkatXmlDSig
+    {
+    }
 }

@@ -148,5 +148,12 @@ namespace Chilkat_v9_5_0
         int UnlockComponent([In, MarshalAs(UnmanagedType.BStr)] string unlockCode);
 
     }
+
+    [ComImport()]
+    [CoClass(typeof(ChilkatXmpClass))]
+    [Guid("17F00BC0-F47D-4AC2-9C20-16D73BA9D42D")]    
+	public interface ChilkatXmp : IChilkatXmp
+	{
+	}
 #pragma warning restore 108, 114
 }

@@ -766,5 +766,41 @@ internal sealed class _IChilkatHttpEvents_EventProvider : _IChilkatHttpEvents_Ev
 		this.Finalize();
 		System.GC.SuppressFinalize(this);
 	}
+
+	// The events of _IChilkatHttpEvents_Event, through which the runtime calls this provider, joined to
+	// the add_/remove_ methods above.
+	event _IChilkatHttpEvents_AbortCheckEventHandler _IChilkatHttpEvents_Event.AbortCheck { add { add_AbortCheck(value); } remove { remove_AbortCheck(value); } }
+	event _IChilkatHttpEvents_PercentDoneEventHandler _IChilkatHttpEvents_Event.PercentDone { add { add_PercentDone(value); } remove { remove_PercentDone(value); } }
+	event _IChilkatHttpEvents_ProgressInfoEventHandler _IChilkatHttpEvents_Event.ProgressInfo { add { add_ProgressInfo(value); } remove { remove_ProgressInfo(value); } }
+	event _IChilkatHttpEvents_BeginReceiveEventHandler _IChilkatHttpEvents_Event.BeginReceive { add { add_BeginReceive(value); } remove { remove_BeginReceive(value); } }
+	event _IChilkatHttpEvents_EndSendEventHandler _IChilkatHttpEvents_Event.EndSend { add { add_EndSend(value); } remove { remove_EndSend(value); } }
+	event _IChilkatHttpEvents_EndReceiveEventHandler _IChilkatHttpEvents_Event.EndReceive { add { add_EndReceive(value); } remove { remove_EndReceive(value); } }
+	event _IChilkatHttpEvents_HttpChunkedEventHandler _IChilkatHttpEvents_Event.HttpChunked { add { add_HttpChunked(value); } remove { remove_HttpChunked(value); } }
+	event _IChilkatHttpEvents_HttpRedirectEventHandler _IChilkatHttpEvents_Event.HttpRedirect { add { add_HttpRedirect(value); } remove { remove_HttpRedirect(value); } }
+	event _IChilkatHttpEvents_BeginSendEventHandler _IChilkatHttpEvents_Event.BeginSend { add { add_BeginSend(value); } remove { remove_BeginSend(value); } }
+	event _IChilkatHttpEvents_ReceiveRateEventHandler _IChilkatHttpEvents_Event.ReceiveRate { add { add_ReceiveRate(value); } remove { remove_ReceiveRate(value); } }
+	event _IChilkatHttpEvents_SendRateEventHandler _IChilkatHttpEvents_Event.SendRate { add { add_SendRate(value); } remove { remove_SendRate(value); } }
+	event _IChilkatHttpEvents_TaskCompletedEventHandler _IChilkatHttpEvents_Event.TaskCompleted { add { add_TaskCompleted(value); } remove { remove_TaskCompleted(value); } }
+	event _IChilkatHttpEvents_TextDataEventHandler _IChilkatHttpEvents_Event.TextData { add { add_TextData(value); } remove { remove_TextData(value); } }
+	event _IChilkatHttpEvents_BinaryDataEventHandler _IChilkatHttpEvents_Event.BinaryData { add { add_BinaryData(value); } remove { remove_BinaryData(value); } }
+
+	/// <summary>
+	/// The cleanup Dispose calls: unadvises every sink still in the list and releases the
+	/// connection point, as the last remove does.
+	/// </summary>
+	private void Finalize()
+	{
+		lock (this)
+		{
+			if (m_ConnectionPoint != null)
+			{
+				foreach (_IChilkatHttpEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+					m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+				Marshal.ReleaseComObject(m_ConnectionPoint);
+				m_ConnectionPoint = null;
+				m_aEventSinkHelpers = null;
+			}
+		}
+	}
 }
 }

@@ -899,6 +899,44 @@ namespace Chilkat_v9_5_0
         /// collector from running it a second time.
         /// </summary>
         public void Dispose() { this.Finalize();  GC.SuppressFinalize(this); }
+
+        // The events of _IChilkatFtp2Events_Event, through which the runtime calls this provider, joined to
+        // the add_/remove_ methods above.
+        event _IChilkatFtp2Events_AbortCheckEventHandler _IChilkatFtp2Events_Event.AbortCheck { add { add_AbortCheck(value); } remove { remove_AbortCheck(value); } }
+        event _IChilkatFtp2Events_PercentDoneEventHandler _IChilkatFtp2Events_Event.PercentDone { add { add_PercentDone(value); } remove { remove_PercentDone(value); } }
+        event _IChilkatFtp2Events_ProgressInfoEventHandler _IChilkatFtp2Events_Event.ProgressInfo { add { add_ProgressInfo(value); } remove { remove_ProgressInfo(value); } }
+        event _IChilkatFtp2Events_BeginDownloadFileEventHandler _IChilkatFtp2Events_Event.BeginDownloadFile { add { add_BeginDownloadFile(value); } remove { remove_BeginDownloadFile(value); } }
+        event _IChilkatFtp2Events_EndDownloadFileEventHandler _IChilkatFtp2Events_Event.EndDownloadFile { add { add_EndDownloadFile(value); } remove { remove_EndDownloadFile(value); } }
+        event _IChilkatFtp2Events_VerifyDownloadDirEventHandler _IChilkatFtp2Events_Event.VerifyDownloadDir { add { add_VerifyDownloadDir(value); } remove { remove_VerifyDownloadDir(value); } }
+        event _IChilkatFtp2Events_BeginUploadFileEventHandler _IChilkatFtp2Events_Event.BeginUploadFile { add { add_BeginUploadFile(value); } remove { remove_BeginUploadFile(value); } }
+        event _IChilkatFtp2Events_EndUploadFileEventHandler _IChilkatFtp2Events_Event.EndUploadFile { add { add_EndUploadFile(value); } remove { remove_EndUploadFile(value); } }
+        event _IChilkatFtp2Events_VerifyUploadDirEventHandler _IChilkatFtp2Events_Event.VerifyUploadDir { add { add_VerifyUploadDir(value); } remove { remove_VerifyUploadDir(value); } }
+        event _IChilkatFtp2Events_VerifyDeleteDirEventHandler _IChilkatFtp2Events_Event.VerifyDeleteDir { add { add_VerifyDeleteDir(value); } remove { remove_VerifyDeleteDir(value); } }
+        event _IChilkatFtp2Events_VerifyDeleteFileEventHandler _IChilkatFtp2Events_Event.VerifyDeleteFile { add { add_VerifyDeleteFile(value); } remove { remove_VerifyDeleteFile(value); } }
+        event _IChilkatFtp2Events_UploadRateEventHandler _IChilkatFtp2Events_Event.UploadRate { add { add_UploadRate(value); } remove { remove_UploadRate(value); } }
+        event _IChilkatFtp2Events_DownloadRateEventHandler _IChilkatFtp2Events_Event.DownloadRate { add { add_DownloadRate(value); } remove { remove_DownloadRate(value); } }
+        event _IChilkatFtp2Events_TaskCompletedEventHandler _IChilkatFtp2Events_Event.TaskCompleted { add { add_TaskCompleted(value); } remove { remove_TaskCompleted(value); } }
+        event _IChilkatFtp2Events_TextDataEventHandler _IChilkatFtp2Events_Event.TextData { add { add_TextData(value); } remove { remove_TextData(value); } }
+        event _IChilkatFtp2Events_BinaryDataEventHandler _IChilkatFtp2Events_Event.BinaryData { add { add_BinaryData(value); } remove { remove_BinaryData(value); } }
+
+        /// <summary>
+        /// The cleanup Dispose calls: unadvises every sink still in the list and releases the
+        /// connection point, as the last remove does.
+        /// </summary>
+        private void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_IChilkatFtp2Events_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
     }
 
 

@@ -27,6 +27,12 @@ namespace Chilkat_v9_5_0
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[global::System.Runtime.InteropServices.DispId(109)]
 		public extern virtual int LoadTaskCaller([global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::Chilkat_v9_5_0.ChilkatTask task);
+		public extern virtual event global::Chilkat_v9_5_0._IChilkatEvents_AbortCheckEventHandler AbortCheck;
+		public extern virtual event global::Chilkat_v9_5_0._IChilkatEvents_PercentDoneEventHandler PercentDone;
+		public extern virtual event global::Chilkat_v9_5_0._IChilkatEvents_ProgressInfoEventHandler ProgressInfo;
+		public extern virtual event global::Chilkat_v9_5_0._IChilkatEvents_TaskCompletedEventHandler TaskCompleted;
+		public extern virtual event global::Chilkat_v9_5_0._IChilkatEvents_TextDataEventHandler TextData;
+		public extern virtual event global::Chilkat_v9_5_0._IChilkatEvents_BinaryDataEventHandler BinaryData;
 	}
 	[global::System.Runtime.InteropServices.ComImport, global::System.Runtime.InteropServices.Guid("6999AD77-7D2B-4929-B8BA-A253EDE63752"), global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None), global::System.Runtime.InteropServices.TypeLibType((short)34)]
 	public class ChilkatAuthAzureSASClass : global::Chilkat_v9_5_0.IChilkatAuthAzureSAS, global::Chilkat_v9_5_0.ChilkatAuthAzureSAS

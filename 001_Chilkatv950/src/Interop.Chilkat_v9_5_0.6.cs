@@ -35,6 +35,13 @@ public class ChilkatAuthGoogleClass : IChilkatAuthGoogle, ChilkatAuthGoogle, _IC
   [DispId(112)]
   [MethodImplAttribute(MethodImplOptions.InternalCall)]
   public virtual extern int LoadTaskCaller([In] [MarshalAs(UnmanagedType.Interface)] ChilkatTask task);
+
+  public virtual extern event _IChilkatEvents_AbortCheckEventHandler AbortCheck;
+  public virtual extern event _IChilkatEvents_PercentDoneEventHandler PercentDone;
+  public virtual extern event _IChilkatEvents_ProgressInfoEventHandler ProgressInfo;
+  public virtual extern event _IChilkatEvents_TaskCompletedEventHandler TaskCompleted;
+  public virtual extern event _IChilkatEvents_TextDataEventHandler TextData;
+  public virtual extern event _IChilkatEvents_BinaryDataEventHandler BinaryData;
 }
 [ComImportAttribute()]
 [GuidAttribute("FF6CA005-E9AA-418C-9555-3842B8BD54BB")]

@@ -773,5 +773,11 @@ namespace Chilkat_v9_5_0
 		[global::System.Runtime.InteropServices.DispId(146)]
 		public extern virtual int LoadTaskCaller([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::Chilkat_v9_5_0.ChilkatTask task);
 
+		public extern virtual event global::Chilkat_v9_5_0._IChilkatEvents_AbortCheckEventHandler AbortCheck;
+		public extern virtual event global::Chilkat_v9_5_0._IChilkatEvents_PercentDoneEventHandler PercentDone;
+		public extern virtual event global::Chilkat_v9_5_0._IChilkatEvents_ProgressInfoEventHandler ProgressInfo;
+		public extern virtual event global::Chilkat_v9_5_0._IChilkatEvents_TaskCompletedEventHandler TaskCompleted;
+		public extern virtual event global::Chilkat_v9_5_0._IChilkatEvents_TextDataEventHandler TextData;
+		public extern virtual event global::Chilkat_v9_5_0._IChilkatEvents_BinaryDataEventHandler BinaryData;
 	}
 }

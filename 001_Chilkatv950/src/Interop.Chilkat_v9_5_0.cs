@@ -1237,5 +1237,44 @@ namespace Chilkat_v9_5_0 {
             Finalize();
             System.GC.SuppressFinalize(this);
         }
+
+        // The events of _IChilkatZipEvents_Event, through which the runtime calls this provider, joined to
+        // the add_/remove_ methods above.
+        event _IChilkatZipEvents_AbortCheckEventHandler _IChilkatZipEvents_Event.AbortCheck { add { add_AbortCheck(value); } remove { remove_AbortCheck(value); } }
+        event _IChilkatZipEvents_PercentDoneEventHandler _IChilkatZipEvents_Event.PercentDone { add { add_PercentDone(value); } remove { remove_PercentDone(value); } }
+        event _IChilkatZipEvents_ProgressInfoEventHandler _IChilkatZipEvents_Event.ProgressInfo { add { add_ProgressInfo(value); } remove { remove_ProgressInfo(value); } }
+        event _IChilkatZipEvents_FileUnzippedEventHandler _IChilkatZipEvents_Event.FileUnzipped { add { add_FileUnzipped(value); } remove { remove_FileUnzipped(value); } }
+        event _IChilkatZipEvents_ToBeAddedEventHandler _IChilkatZipEvents_Event.ToBeAdded { add { add_ToBeAdded(value); } remove { remove_ToBeAdded(value); } }
+        event _IChilkatZipEvents_FileAddedEventHandler _IChilkatZipEvents_Event.FileAdded { add { add_FileAdded(value); } remove { remove_FileAdded(value); } }
+        event _IChilkatZipEvents_UnzipBeginEventHandler _IChilkatZipEvents_Event.UnzipBegin { add { add_UnzipBegin(value); } remove { remove_UnzipBegin(value); } }
+        event _IChilkatZipEvents_UnzipEndEventHandler _IChilkatZipEvents_Event.UnzipEnd { add { add_UnzipEnd(value); } remove { remove_UnzipEnd(value); } }
+        event _IChilkatZipEvents_WriteZipBeginEventHandler _IChilkatZipEvents_Event.WriteZipBegin { add { add_WriteZipBegin(value); } remove { remove_WriteZipBegin(value); } }
+        event _IChilkatZipEvents_WriteZipEndEventHandler _IChilkatZipEvents_Event.WriteZipEnd { add { add_WriteZipEnd(value); } remove { remove_WriteZipEnd(value); } }
+        event _IChilkatZipEvents_ToBeZippedEventHandler _IChilkatZipEvents_Event.ToBeZipped { add { add_ToBeZipped(value); } remove { remove_ToBeZipped(value); } }
+        event _IChilkatZipEvents_FileZippedEventHandler _IChilkatZipEvents_Event.FileZipped { add { add_FileZipped(value); } remove { remove_FileZipped(value); } }
+        event _IChilkatZipEvents_ToBeUnzippedEventHandler _IChilkatZipEvents_Event.ToBeUnzipped { add { add_ToBeUnzipped(value); } remove { remove_ToBeUnzipped(value); } }
+        event _IChilkatZipEvents_AddFilesBeginEventHandler _IChilkatZipEvents_Event.AddFilesBegin { add { add_AddFilesBegin(value); } remove { remove_AddFilesBegin(value); } }
+        event _IChilkatZipEvents_SkippedForUnzipEventHandler _IChilkatZipEvents_Event.SkippedForUnzip { add { add_SkippedForUnzip(value); } remove { remove_SkippedForUnzip(value); } }
+        event _IChilkatZipEvents_AddFilesEndEventHandler _IChilkatZipEvents_Event.AddFilesEnd { add { add_AddFilesEnd(value); } remove { remove_AddFilesEnd(value); } }
+        event _IChilkatZipEvents_DirToBeAddedEventHandler _IChilkatZipEvents_Event.DirToBeAdded { add { add_DirToBeAdded(value); } remove { remove_DirToBeAdded(value); } }
+        event _IChilkatZipEvents_TaskCompletedEventHandler _IChilkatZipEvents_Event.TaskCompleted { add { add_TaskCompleted(value); } remove { remove_TaskCompleted(value); } }
+        event _IChilkatZipEvents_TextDataEventHandler _IChilkatZipEvents_Event.TextData { add { add_TextData(value); } remove { remove_TextData(value); } }
+        event _IChilkatZipEvents_BinaryDataEventHandler _IChilkatZipEvents_Event.BinaryData { add { add_BinaryData(value); } remove { remove_BinaryData(value); } }
+
+        /// <summary>
+        /// The cleanup Dispose calls: unadvises every sink still in the list and releases the
+        /// connection point, as the last remove does.
+        /// </summary>
+        private void Finalize() {
+            lock (this) {
+                if (m_ConnectionPoint != null) {
+                    foreach (_IChilkatZipEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
     }
 }

@@ -658,6 +658,34 @@ namespace Chilkat_v9_5_0
 			Finalize();
 			System.GC.SuppressFinalize(this);
 		}
+
+		// The events of _IChilkatEvents_Event, through which the runtime calls this provider, joined to
+		// the add_/remove_ methods above.
+		event _IChilkatEvents_AbortCheckEventHandler _IChilkatEvents_Event.AbortCheck { add { add_AbortCheck(value); } remove { remove_AbortCheck(value); } }
+		event _IChilkatEvents_PercentDoneEventHandler _IChilkatEvents_Event.PercentDone { add { add_PercentDone(value); } remove { remove_PercentDone(value); } }
+		event _IChilkatEvents_ProgressInfoEventHandler _IChilkatEvents_Event.ProgressInfo { add { add_ProgressInfo(value); } remove { remove_ProgressInfo(value); } }
+		event _IChilkatEvents_TaskCompletedEventHandler _IChilkatEvents_Event.TaskCompleted { add { add_TaskCompleted(value); } remove { remove_TaskCompleted(value); } }
+		event _IChilkatEvents_TextDataEventHandler _IChilkatEvents_Event.TextData { add { add_TextData(value); } remove { remove_TextData(value); } }
+		event _IChilkatEvents_BinaryDataEventHandler _IChilkatEvents_Event.BinaryData { add { add_BinaryData(value); } remove { remove_BinaryData(value); } }
+
+		/// <summary>
+		/// The cleanup Dispose calls: unadvises every sink still in the list and releases the
+		/// connection point, as the last remove does.
+		/// </summary>
+		private void Finalize()
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (_IChilkatEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+		}
 		#endregion
 	}
 }

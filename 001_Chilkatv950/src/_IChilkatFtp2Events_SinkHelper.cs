@@ -45,14 +45,16 @@ namespace Chilkat_v9_5_0
             m_BinaryDataDelegate = null;
         }
 
-        public void AbortCheck(ref int abort)
+        public void AbortCheck(out int abort)
         {
+            abort = 0;
             if (m_AbortCheckDelegate != null)
                 m_AbortCheckDelegate(out abort);
         }
 
-        public void PercentDone(int pctDone, ref int abort)
+        public void PercentDone(int pctDone, out int abort)
         {
+            abort = 0;
             if (m_PercentDoneDelegate != null)
                 m_PercentDoneDelegate(pctDone, out abort);
         }
@@ -63,8 +65,9 @@ namespace Chilkat_v9_5_0
                 m_ProgressInfoDelegate(name, value);
         }
 
-        public void BeginDownloadFile(string remoteFilename, ref int skip)
+        public void BeginDownloadFile(string remoteFilename, out int skip)
         {
+            skip = 0;
             if (m_BeginDownloadFileDelegate != null)
                 m_BeginDownloadFileDelegate(remoteFilename, out skip);
         }
@@ -75,14 +78,16 @@ namespace Chilkat_v9_5_0
                 m_EndDownloadFileDelegate(remoteFilename, fileReceived);
         }
 
-        public void VerifyDownloadDir(string remoteRootDir, ref int cancel)
+        public void VerifyDownloadDir(string remoteRootDir, out int cancel)
         {
+            cancel = 0;
             if (m_VerifyDownloadDirDelegate != null)
                 m_VerifyDownloadDirDelegate(remoteRootDir, out cancel);
         }
 
-        public void BeginUploadFile(string localFilename, ref int skip)
+        public void BeginUploadFile(string localFilename, out int skip)
         {
+            skip = 0;
             if (m_BeginUploadFileDelegate != null)
                 m_BeginUploadFileDelegate(localFilename, out skip);
         }
@@ -93,20 +98,23 @@ namespace Chilkat_v9_5_0
                 m_EndUploadFileDelegate(localFilename, fileSent);
         }
 
-        public void VerifyUploadDir(string localRootDir, ref int cancel)
+        public void VerifyUploadDir(string localRootDir, out int cancel)
         {
+            cancel = 0;
             if (m_VerifyUploadDirDelegate != null)
                 m_VerifyUploadDirDelegate(localRootDir, out cancel);
         }
 
-        public void VerifyDeleteDir(string remoteDir, ref int cancel)
+        public void VerifyDeleteDir(string remoteDir, out int cancel)
         {
+            cancel = 0;
             if (m_VerifyDeleteDirDelegate != null)
                 m_VerifyDeleteDirDelegate(remoteDir, out cancel);
         }
 
-        public void VerifyDeleteFile(string remoteFilename, ref int cancel)
+        public void VerifyDeleteFile(string remoteFilename, out int cancel)
         {
+            cancel = 0;
             if (m_VerifyDeleteFileDelegate != null)
                 m_VerifyDeleteFileDelegate(remoteFilename, out cancel);
         }

@@ -20,14 +20,16 @@ namespace Chilkat_v9_5_0  {
     public _IChilkatHttpEvents_BinaryDataEventHandler m_BinaryDataDelegate;
     public int m_dwCookie;
 
-    public void AbortCheck(ref int a) {
+    public void AbortCheck(out int a) {
+      a = 0;
       if (m_AbortCheckDelegate != null) {
         m_AbortCheckDelegate(out a);
         return;
       }
     }
 
-    public void PercentDone(int a,ref int b) {
+    public void PercentDone(int a,out int b) {
+      b = 0;
       if (m_PercentDoneDelegate != null) {
         m_PercentDoneDelegate(a, out b);
         return;
@@ -69,7 +71,8 @@ namespace Chilkat_v9_5_0  {
       }
     }
 
-    public void HttpRedirect(string a,string b,ref int c) {
+    public void HttpRedirect(string a,string b,out int c) {
+      c = 0;
       if (m_HttpRedirectDelegate != null) {
         m_HttpRedirectDelegate(a, b, out c);
         return;

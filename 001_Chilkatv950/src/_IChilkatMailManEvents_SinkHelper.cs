@@ -35,14 +35,16 @@ namespace Chilkat_v9_5_0 {
 
     #region _IChilkatMailManEvents Members
     
-    public void AbortCheck(ref int a) {
+    public void AbortCheck(out int a) {
+      a = 0;
       if ((this.m_AbortCheckDelegate != null)) {
   this.m_AbortCheckDelegate(out a);
         return;
   }
     }
     
-    public void PercentDone(int a, ref int b) {
+    public void PercentDone(int a, out int b) {
+      b = 0;
       if ((this.m_PercentDoneDelegate != null)) {
   this.m_PercentDoneDelegate(a, out b);
         return;

@@ -627,5 +627,16 @@ namespace Chilkat_v9_5_0 {
             // provider.
             System.GC.SuppressFinalize(this);
         }
+
+        // The events of _IChilkatSFtpEvents_Event, through which the runtime calls this provider, joined to
+        // the add_/remove_ methods above.
+        event _IChilkatSFtpEvents_AbortCheckEventHandler _IChilkatSFtpEvents_Event.AbortCheck { add { add_AbortCheck(value); } remove { remove_AbortCheck(value); } }
+        event _IChilkatSFtpEvents_PercentDoneEventHandler _IChilkatSFtpEvents_Event.PercentDone { add { add_PercentDone(value); } remove { remove_PercentDone(value); } }
+        event _IChilkatSFtpEvents_ProgressInfoEventHandler _IChilkatSFtpEvents_Event.ProgressInfo { add { add_ProgressInfo(value); } remove { remove_ProgressInfo(value); } }
+        event _IChilkatSFtpEvents_UploadRateEventHandler _IChilkatSFtpEvents_Event.UploadRate { add { add_UploadRate(value); } remove { remove_UploadRate(value); } }
+        event _IChilkatSFtpEvents_DownloadRateEventHandler _IChilkatSFtpEvents_Event.DownloadRate { add { add_DownloadRate(value); } remove { remove_DownloadRate(value); } }
+        event _IChilkatSFtpEvents_TaskCompletedEventHandler _IChilkatSFtpEvents_Event.TaskCompleted { add { add_TaskCompleted(value); } remove { remove_TaskCompleted(value); } }
+        event _IChilkatSFtpEvents_TextDataEventHandler _IChilkatSFtpEvents_Event.TextData { add { add_TextData(value); } remove { remove_TextData(value); } }
+        event _IChilkatSFtpEvents_BinaryDataEventHandler _IChilkatSFtpEvents_Event.BinaryData { add { add_BinaryData(value); } remove { remove_BinaryData(value); } }
     }
 }

@@ -458,5 +458,34 @@ namespace Chilkat_v9_5_0
             this.Finalize();
             GC.SuppressFinalize(this);
         }
+
+        // The events of _IChilkatTarEvents_Event, through which the runtime calls this provider, joined to
+        // the add_/remove_ methods above.
+        event _IChilkatTarEvents_AbortCheckEventHandler _IChilkatTarEvents_Event.AbortCheck { add { add_AbortCheck(value); } remove { remove_AbortCheck(value); } }
+        event _IChilkatTarEvents_PercentDoneEventHandler _IChilkatTarEvents_Event.PercentDone { add { add_PercentDone(value); } remove { remove_PercentDone(value); } }
+        event _IChilkatTarEvents_ProgressInfoEventHandler _IChilkatTarEvents_Event.ProgressInfo { add { add_ProgressInfo(value); } remove { remove_ProgressInfo(value); } }
+        event _IChilkatTarEvents_NextTarFileEventHandler _IChilkatTarEvents_Event.NextTarFile { add { add_NextTarFile(value); } remove { remove_NextTarFile(value); } }
+        event _IChilkatTarEvents_TaskCompletedEventHandler _IChilkatTarEvents_Event.TaskCompleted { add { add_TaskCompleted(value); } remove { remove_TaskCompleted(value); } }
+        event _IChilkatTarEvents_TextDataEventHandler _IChilkatTarEvents_Event.TextData { add { add_TextData(value); } remove { remove_TextData(value); } }
+        event _IChilkatTarEvents_BinaryDataEventHandler _IChilkatTarEvents_Event.BinaryData { add { add_BinaryData(value); } remove { remove_BinaryData(value); } }
+
+        /// <summary>
+        /// The cleanup Dispose calls: unadvises every sink still in the list and releases the
+        /// connection point, as the last remove does.
+        /// </summary>
+        private void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_IChilkatTarEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
     }
 }

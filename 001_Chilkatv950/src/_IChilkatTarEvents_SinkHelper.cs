@@ -24,8 +24,9 @@ namespace Chilkat_v9_5_0
         public int m_dwCookie;
 
         public void AbortCheck(
-            ref int abort)
+            out int abort)
         {
+            abort = 0;
             if (m_AbortCheckDelegate != null)
             {
                 m_AbortCheckDelegate.Invoke(out abort);
@@ -34,8 +35,9 @@ namespace Chilkat_v9_5_0
 
         public void PercentDone(
             int pctDone,
-            ref int abort)
+            out int abort)
         {
+            abort = 0;
             if (m_PercentDoneDelegate != null)
             {
                 m_PercentDoneDelegate.Invoke(pctDone, out abort);
@@ -56,8 +58,9 @@ namespace Chilkat_v9_5_0
             string path,
             int fileSize,
             int isDirectory,
-            ref int skip)
+            out int skip)
         {
+            skip = 0;
             if (m_NextTarFileDelegate != null)
             {
                 m_NextTarFileDelegate.Invoke(path, fileSize, isDirectory, out skip);

@@ -45,14 +45,16 @@ namespace Chilkat_v9_5_0 {
         
         public int m_dwCookie;
         
-        public void AbortCheck(ref int a) {
+        public void AbortCheck(out int a) {
+            a = 0;
             if ((this.m_AbortCheckDelegate != null)) {
                 this.m_AbortCheckDelegate(out a);
                 return;
             }
         }
         
-        public void PercentDone(int a, ref int b) {
+        public void PercentDone(int a, out int b) {
+            b = 0;
             if ((this.m_PercentDoneDelegate != null)) {
                 this.m_PercentDoneDelegate(a, out b);
                 return;
@@ -66,21 +68,24 @@ namespace Chilkat_v9_5_0 {
             }
         }
         
-        public void FileUnzipped(string a, int b, int c, ref int d) {
+        public void FileUnzipped(string a, int b, int c, out int d) {
+            d = 0;
             if ((this.m_FileUnzippedDelegate != null)) {
                 this.m_FileUnzippedDelegate(a, b, c, out d);
                 return;
             }
         }
         
-        public void ToBeAdded(string a, int b, ref int c) {
+        public void ToBeAdded(string a, int b, out int c) {
+            c = 0;
             if ((this.m_ToBeAddedDelegate != null)) {
                 this.m_ToBeAddedDelegate(a, b, out c);
                 return;
             }
         }
         
-        public void FileAdded(string a, int b, ref int c) {
+        public void FileAdded(string a, int b, out int c) {
+            c = 0;
             if ((this.m_FileAddedDelegate != null)) {
                 this.m_FileAddedDelegate(a, b, out c);
                 return;
@@ -115,21 +120,24 @@ namespace Chilkat_v9_5_0 {
             }
         }
         
-        public void ToBeZipped(string a, int b, ref int c) {
+        public void ToBeZipped(string a, int b, out int c) {
+            c = 0;
             if ((this.m_ToBeZippedDelegate != null)) {
                 this.m_ToBeZippedDelegate(a, b, out c);
                 return;
             }
         }
         
-        public void FileZipped(string a, int b, int c, ref int d) {
+        public void FileZipped(string a, int b, int c, out int d) {
+            d = 0;
             if ((this.m_FileZippedDelegate != null)) {
                 this.m_FileZippedDelegate(a, b, c, out d);
                 return;
             }
         }
         
-        public void ToBeUnzipped(string a, int b, int c, ref int d) {
+        public void ToBeUnzipped(string a, int b, int c, out int d) {
+            d = 0;
             if ((this.m_ToBeUnzippedDelegate != null)) {
                 this.m_ToBeUnzippedDelegate(a, b, c, out d);
                 return;
@@ -157,7 +165,8 @@ namespace Chilkat_v9_5_0 {
             }
         }
         
-        public void DirToBeAdded(string a, ref int b) {
+        public void DirToBeAdded(string a, out int b) {
+            b = 0;
             if ((this.m_DirToBeAddedDelegate != null)) {
                 this.m_DirToBeAddedDelegate(a, out b);
                 return;

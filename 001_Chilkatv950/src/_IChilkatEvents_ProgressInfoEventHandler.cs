@@ -1,0 +1,7 @@
+namespace Chilkat_v9_5_0
+{
+    using System.Runtime.InteropServices;
+
+    [ComVisible(false)]
+    public delegate void _IChilkatEvents_ProgressInfoEventHandler([In, MarshalAs(UnmanagedType.BStr)] string name, [In, MarshalAs(UnmanagedType.BStr)] string value);
+}

@@ -1,0 +1,7 @@
+namespace Chilkat_v9_5_0
+{
+    using System.Runtime.InteropServices;
+
+    [ComVisible(false)]
+    public delegate void _IChilkatFtp2Events_EndDownloadFileEventHandler([In, MarshalAs(UnmanagedType.BStr)] string path, [In] int numBytes);
+}
