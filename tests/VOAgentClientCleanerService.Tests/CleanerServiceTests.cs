@@ -44,6 +44,15 @@ namespace VOAgentClientCleanerService.Tests
             return target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
         }
 
+        // The exe name and folder, as StartUpTimer_Tick sets them before LoadConfiguration.
+        static VOService ServiceAsStartUpLeavesIt()
+        {
+            var service = new VOService();
+            service.GetType().GetField("svcApplicationName", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(service, Path.GetFileName(ExePath));
+            service.GetType().GetField("svcPathToApplication", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(service, AppDir);
+            return service;
+        }
+
         string Touch(string relative, int daysOld)
         {
             string path = Path.Combine(work, relative);
@@ -105,10 +114,8 @@ namespace VOAgentClientCleanerService.Tests
         public void MissingIniStopsTheService()
         {
             File.Delete(Ini);
-            var service = new VOService();
+            var service = ServiceAsStartUpLeavesIt();
             service.GetType().GetField("svcDebugLogFileName", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(service, log);
-            service.GetType().GetField("svcApplicationName", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(service, "VOAgentClientCleanerService.exe");
-            service.GetType().GetField("svcPathToApplication", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(service, AppDir);
             Call(service, "LoadConfiguration");
             string text = File.ReadAllText(log);
             Assert.Contains("The Following Error Occurred in LoadConfiguration(" + Ini + ")", text);
@@ -119,9 +126,7 @@ namespace VOAgentClientCleanerService.Tests
         [Fact]
         public void RunOnceAtSchedulesTheNextRunTodayOrTomorrow()
         {
-            var service = new VOService();
-            service.GetType().GetField("svcApplicationName", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(service, "VOAgentClientCleanerService.exe");
-            service.GetType().GetField("svcPathToApplication", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(service, AppDir);
+            var service = ServiceAsStartUpLeavesIt();
 
             File.WriteAllText(Ini, "RunOnceAt=23:59\r\n");
             Call(service, "LoadConfiguration");
