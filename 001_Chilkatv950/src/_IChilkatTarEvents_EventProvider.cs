@@ -450,12 +450,36 @@ namespace Chilkat_v9_5_0
         }
 
         /// <summary>
-        /// Runs the finalization cleanup directly, then tells the garbage collector not to call the
+        /// Unadvises every listed sink and releases the connection point, under the same lock as
+        /// the add and remove calls.
+        /// </summary>
+        private void ReleaseAllSinks()
+        {
+            lock(this) 
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    if (this.m_aEventSinkHelpers != null)
+                    {
+                        foreach (_IChilkatTarEvents_SinkHelper helper in this.m_aEventSinkHelpers)
+                        {
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Runs the sink cleanup directly, then tells the garbage collector not to call the
         /// finalizer again for this object.
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.ReleaseAllSinks();
             GC.SuppressFinalize(this);
         }
 
@@ -468,24 +492,5 @@ namespace Chilkat_v9_5_0
         event _IChilkatTarEvents_TaskCompletedEventHandler _IChilkatTarEvents_Event.TaskCompleted { add { add_TaskCompleted(value); } remove { remove_TaskCompleted(value); } }
         event _IChilkatTarEvents_TextDataEventHandler _IChilkatTarEvents_Event.TextData { add { add_TextData(value); } remove { remove_TextData(value); } }
         event _IChilkatTarEvents_BinaryDataEventHandler _IChilkatTarEvents_Event.BinaryData { add { add_BinaryData(value); } remove { remove_BinaryData(value); } }
-
-        /// <summary>
-        /// The cleanup Dispose calls: unadvises every sink still in the list and releases the
-        /// connection point, as the last remove does.
-        /// </summary>
-        private void Finalize()
-        {
-            lock (this)
-            {
-                if (m_ConnectionPoint != null)
-                {
-                    foreach (_IChilkatTarEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
-                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                    Marshal.ReleaseComObject(m_ConnectionPoint);
-                    m_ConnectionPoint = null;
-                    m_aEventSinkHelpers = null;
-                }
-            }
-        }
     }
 }
