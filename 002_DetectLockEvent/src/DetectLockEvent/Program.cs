@@ -89,9 +89,13 @@ namespace DetectLockEvent
             // return another running instance of the same exe file, if any
             foreach (Process p in procs)
             {
-                if ((p.Id != curr.Id) &&
-                    (p.MainModule.FileName == curr.MainModule.FileName))
-                    return p;
+                try
+                {
+                    if ((p.Id != curr.Id) &&
+                        (p.MainModule.FileName == curr.MainModule.FileName))
+                        return p;
+                }
+                catch { }
             }
             return null;
         }
