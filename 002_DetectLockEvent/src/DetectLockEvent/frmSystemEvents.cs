@@ -13,6 +13,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Net.NetworkInformation;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
@@ -137,7 +138,8 @@ namespace DetectLockEvent
 
             if (IPMask.ToUpper() == "PC-NAME-FQDN")
             {
-                return System.Environment.MachineName;
+                IPGlobalProperties props = IPGlobalProperties.GetIPGlobalProperties();
+                return string.IsNullOrEmpty(props.DomainName) ? props.HostName : props.HostName + "." + props.DomainName;
             }
 
 
@@ -343,11 +345,10 @@ namespace DetectLockEvent
             // Then log a single Trace File for the EVTENIA
             // ====================================================
 
-            LogFilename = PathToApplication + "\\" + LocalIP.Replace(".", "-") + "-TraceFile.TXT";
-
-
             try
             {
+                LogFilename = PathToApplication + "\\" + LocalIP.Replace(".", "-") + "-TraceFile.TXT";
+
                 using (var sw = File.AppendText(LogFilename))
                 {
                     sw.WriteLine(LogLine);
