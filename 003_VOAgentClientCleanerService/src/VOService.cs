@@ -315,9 +315,9 @@ namespace VOAgentClientCleanerService
                            this.svcNextRun = Convert.ToDateTime(DateTime.Now.ToString("yyyy-MM-dd " + this.svcRunOnceAt));
                        }
                    }
-                   catch
+                   catch (Exception ex)
                    {
-                       // Do not do anything
+                       LogIt("Unable to parse RunOnceAt [" + this.svcRunOnceAt + "]: " + ex.Message, "Error");
                    }
                 } 
             }
@@ -521,9 +521,17 @@ namespace VOAgentClientCleanerService
                     }
 
                     // Let people know about the previous log message for file delete operation
-                    LogActivity("Log File Size [" + fileSize.ToString() + "] Greater Than System Max [" + svcDebugLogSize.ToString() + "]", "Trace");
-                    if (showError) LogActivity("Error Initializing Log: " + strLogMessage, "Trace");
-                    if (!showError) LogActivity("File Initialized ... ", "Trace");
+                    if (showError)
+                    {
+                        // The file is still over the limit, so these lines are appended directly
+                        string strStamp = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff") + " - ";
+                        File.AppendAllText(svcDebugLogFileName, strStamp + "Log File Size [" + fileSize.ToString() + "] Greater Than System Max [" + svcDebugLogSize.ToString() + "]\r\n" + strStamp + "Error Initializing Log: " + strLogMessage + "\r\n");
+                    }
+                    else
+                    {
+                        LogActivity("Log File Size [" + fileSize.ToString() + "] Greater Than System Max [" + svcDebugLogSize.ToString() + "]", "Trace");
+                        LogActivity("File Initialized ... ", "Trace");
+                    }
                 }
             }
             catch
