@@ -72,8 +72,15 @@ namespace MelbeRix
             System.Diagnostics.Process[] procs = System.Diagnostics.Process.GetProcessesByName(curr.ProcessName);
             foreach (System.Diagnostics.Process p in procs)
             {
-                if ((p.Id != curr.Id) && (p.MainModule.FileName == curr.MainModule.FileName))
-                    return p;
+                try
+                {
+                    if ((p.Id != curr.Id) && (p.MainModule.FileName == curr.MainModule.FileName))
+                        return p;
+                }
+                catch
+                {
+                    // Module of this process cannot be read, or it has exited, so it is not treated as a prior instance
+                }
             }
             return null;
         }
