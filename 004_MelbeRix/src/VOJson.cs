@@ -60,13 +60,12 @@ namespace MelbeRix
             {
 
                 string key = kvp.Key;
-                string val = kvp.Value.ToString();
+                string val = Convert.ToString(kvp.Value);
 
                 Object pVal = (Object)kvp.Value;
 
-                try
+                if (pVal is System.Collections.ArrayList)
                 {
-                    try
                     {
                         Dictionary<string, Object> al = new Dictionary<string,Object>();
 
@@ -77,14 +76,16 @@ namespace MelbeRix
                         nestedKey += key + ".";
                         EnumerateDictionary(al, ref dctFlat, ref nestedKey);
                     }
-                    catch
+                }
+                else if (pVal is Dictionary<string, Object>)
+                {
                     {
                         Dictionary<string, Object> oVal = (Dictionary<string, Object>)pVal;
                         nestedKey += key + ".";
                         EnumerateDictionary(oVal, ref dctFlat, ref nestedKey);
                     }
                 }
-                catch
+                else
                 {
                     // Add Value To dictionary...
                     dctFlat.Add(nestedKey + key, val);
