@@ -951,7 +951,7 @@ namespace MelbeRix
                     if (stateObject.CommentRequired == true)
                         commentRequired = true;
 
-                    if ((globalVariables.DispositionObjects != null) && (globalVariables.DispositionObjects.Count > 0))
+                    if ((globalVariables.DispositionObjects != null) && (globalVariables.DispositionObjects.Count > 0) && (cmbDisposition.SelectedIndex >= 0))
                     {
                         // Uses the disposition selected at the moment. A comment can be required
                         // either by the target state or by that disposition.
@@ -1068,7 +1068,7 @@ namespace MelbeRix
                     if (stateObject.CommentRequired == true)
                         commentRequired = true;
 
-                    if ((globalVariables.DispositionObjects != null) && (globalVariables.DispositionObjects.Count > 0))
+                    if ((globalVariables.DispositionObjects != null) && (globalVariables.DispositionObjects.Count > 0) && (cmbDisposition.SelectedIndex >= 0))
                     {
                         // A required comment can come from the new state or from the disposition
                         // selected at the moment.
@@ -1447,7 +1447,7 @@ namespace MelbeRix
                 comment = comment.Replace("\"", "{doublequote}");
 
                 // prep outbound variables
-                string requestContent = "{'User':'" + currentUser + "','State':'" + cmbState.Text + "','PreviousState':'" + previousState + "','Disposition':'" + disp + "','Comment':'" + comment + "'}";
+                string requestContent = "{'User':'" + EscapeForPost(currentUser) + "','State':'" + EscapeForPost(cmbState.Text) + "','PreviousState':'" + EscapeForPost(previousState) + "','Disposition':'" + EscapeForPost(disp) + "','Comment':'" + comment + "'}";
                 // Turns every template quote into a JSON double quote. Then the placeholders are
                 // restored: {singlequote} becomes a plain ' and {doublequote} becomes an escaped
                 // \". A comment of say "hi" therefore goes out as "Comment":"say \"hi\"".
@@ -1533,6 +1533,17 @@ namespace MelbeRix
                 LogIt("Error Posting State [User=" + currentUser + "],[State=" + cmbState.Text + "],[Reason=],[Disposition=" + disp + "],[" + txtComment.Text + "] to Server: " + ex.ToString());
                 return false;
             }
+        }
+
+        /// <summary>
+        /// Applies the same backslash and quote placeholders used for the comment.
+        /// </summary>
+        private static string EscapeForPost(string value)
+        {
+            value = value.Replace("\\", "\\\\");
+            value = value.Replace("'", "{singlequote}");
+            value = value.Replace("\"", "{doublequote}");
+            return value;
         }
 
         #endregion
