@@ -763,7 +763,7 @@ internal sealed class _IChilkatHttpEvents_EventProvider : _IChilkatHttpEvents_Ev
 	/// </summary>
 	public void Dispose()
 	{
-		this.Finalize();
+		this.ReleaseAllSinks();
 		System.GC.SuppressFinalize(this);
 	}
 
@@ -788,7 +788,7 @@ internal sealed class _IChilkatHttpEvents_EventProvider : _IChilkatHttpEvents_Ev
 	/// The cleanup Dispose calls: unadvises every sink still in the list and releases the
 	/// connection point, as the last remove does.
 	/// </summary>
-	private void Finalize()
+	private void ReleaseAllSinks()
 	{
 		lock (this)
 		{

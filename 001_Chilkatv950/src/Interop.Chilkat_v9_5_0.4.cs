@@ -895,10 +895,10 @@ namespace Chilkat_v9_5_0
                 m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
             }
         /// <summary>
-        /// Runs the class's Finalize cleanup directly, then GC.SuppressFinalize keeps the garbage
+        /// Runs the class's sink cleanup directly, then GC.SuppressFinalize keeps the garbage
         /// collector from running it a second time.
         /// </summary>
-        public void Dispose() { this.Finalize();  GC.SuppressFinalize(this); }
+        public void Dispose() { this.ReleaseAllSinks();  GC.SuppressFinalize(this); }
 
         // The events of _IChilkatFtp2Events_Event, through which the runtime calls this provider, joined to
         // the add_/remove_ methods above.
@@ -923,7 +923,7 @@ namespace Chilkat_v9_5_0
         /// The cleanup Dispose calls: unadvises every sink still in the list and releases the
         /// connection point, as the last remove does.
         /// </summary>
-        private void Finalize()
+        private void ReleaseAllSinks()
         {
             lock (this)
             {

@@ -1229,12 +1229,12 @@ namespace Chilkat_v9_5_0 {
         }
 
         /// <summary>
-        /// Dispose runs Finalize directly, then suppresses finalization so the garbage collector
+        /// Dispose runs ReleaseAllSinks directly, then suppresses finalization so the garbage collector
         /// does not run the finalizer for this object again.
         /// </summary>
         public void
         Dispose() {
-            Finalize();
+            ReleaseAllSinks();
             System.GC.SuppressFinalize(this);
         }
 
@@ -1265,7 +1265,7 @@ namespace Chilkat_v9_5_0 {
         /// The cleanup Dispose calls: unadvises every sink still in the list and releases the
         /// connection point, as the last remove does.
         /// </summary>
-        private void Finalize() {
+        private void ReleaseAllSinks() {
             lock (this) {
                 if (m_ConnectionPoint != null) {
                     foreach (_IChilkatZipEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)

@@ -650,12 +650,12 @@ namespace Chilkat_v9_5_0
 		}
 
 		/// <summary>
-		/// Runs Finalize directly, then tells the garbage collector not to call the finalizer again
+		/// Runs ReleaseAllSinks directly, then tells the garbage collector not to call the finalizer again
 		/// for this instance.
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			ReleaseAllSinks();
 			System.GC.SuppressFinalize(this);
 		}
 
@@ -672,7 +672,7 @@ namespace Chilkat_v9_5_0
 		/// The cleanup Dispose calls: unadvises every sink still in the list and releases the
 		/// connection point, as the last remove does.
 		/// </summary>
-		private void Finalize()
+		private void ReleaseAllSinks()
 		{
 			lock (this)
 			{

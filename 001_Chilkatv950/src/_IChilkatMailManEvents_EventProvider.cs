@@ -630,12 +630,12 @@ namespace Chilkat_v9_5_0
 		}
 
 		/// <summary>
-		/// Runs the class's Finalize cleanup directly, then GC.SuppressFinalize stops the runtime
+		/// Runs the class's sink cleanup directly, then GC.SuppressFinalize stops the runtime
 		/// from running the finalizer again for this instance.
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			ReleaseAllSinks();
 			GC.SuppressFinalize(this);
 		}
 
@@ -643,7 +643,7 @@ namespace Chilkat_v9_5_0
 		/// The cleanup Dispose calls: unadvises every sink still in the list and releases the
 		/// connection point, as the last remove does.
 		/// </summary>
-		private void Finalize()
+		private void ReleaseAllSinks()
 		{
 			lock (this)
 			{
