@@ -117,6 +117,11 @@ namespace MelbeRix.Tests
                 string.Join(" ", StateObjects.Select(s => s.StateName + ":" + s.StateColor + ":" + s.IsDefault + ":" + s.CommentRequired)));
             Assert.Equal("None:True:False Sale:False:False Escalated:False:True",
                 string.Join(" ", DispositionObjects.Select(d => d.DispositionName + ":" + d.IsDefault + ":" + d.CommentRequired)));
+
+            // A padded token holding another option's key ("sa=") sets the token alone.
+            ConfigFile = "";
+            SetVariablesFromCommandLine(new[] { "/sa=host:81", "/pt=dG9rZW4sa==" });
+            Assert.Equal("host:81|dG9rZW4sa==", ServerAddress + "|" + PostToken);
         }
 
         [Fact] // job 8: the flattening every JSON setting goes through
@@ -125,6 +130,7 @@ namespace MelbeRix.Tests
             var flat = new voJson().FlattenJsonToDictionary("{\"a\":[[1,2],{\"b\":[true]}],\"c\":{\"d\":\"x\"},\"e\":3}");
             Assert.Equal(new Dictionary<string, string> { { "a.0.0", "1" }, { "a.0.1", "2" }, { "a.1.b.0", "True" }, { "c.d", "x" }, { "e", "3" } }, flat);
             Assert.Null(new voJson().FlattenJsonToDictionary("{not json"));
+            Assert.Equal(new Dictionary<string, string> { { "a", "" }, { "b.c", "1" } }, new voJson().FlattenJsonToDictionary("{\"a\":null,\"b\":{\"c\":1}}"));
         }
 
         [Fact] // job 9
@@ -184,6 +190,18 @@ namespace MelbeRix.Tests
             Assert.Equal("Break", F<string>("previousState"));
         }
 
+        [Fact] // job 11: a user or state name with an apostrophe still posts as JSON
+        public void NamesWithApostrophesArePostedIntact()
+        {
+            using (var dialogs = new Dismisser())
+            {
+                Start(Settings("").Replace(user, "o'" + user).Replace("\"Break\"", "\"Tea's\""));
+                State.Text = "Tea's";
+                Assert.Empty(dialogs.Seen);
+            }
+            Assert.Equal("Tea's|Available|None|", Posted("o'" + user));
+        }
+
         [Fact] // job 11
         public void RejectedPostKeepsOldStateColourAndCounter()
         {
@@ -235,6 +253,15 @@ namespace MelbeRix.Tests
             Assert.Equal("Available|Available|None|", Posted());
             State.Text = "Break";
             Assert.Equal("Break|Available|Sale|", Posted());
+        }
+
+        [Fact] // job 12: with no default disposition nothing is selected, and states still change
+        public void StateChangesWhileNoDispositionIsSelected()
+        {
+            UseComments = true;
+            Start(Settings("").Replace("\"None\",\"isdefault\":true", "\"None\""));
+            State.Text = "Break";
+            Assert.Equal("Break|Available||", Posted());
         }
 
         [Fact] // job 13
