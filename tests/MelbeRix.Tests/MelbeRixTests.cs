@@ -105,7 +105,7 @@ namespace MelbeRix.Tests
             return r == null ? null : r["State"] + "|" + r["PreviousState"] + "|" + r["Disposition"] + "|" + r["Comment"];
         }
 
-        [Fact] // job 8
+        [Fact]
         public void CommandLineSettingsThenConfigFileWhichWins()
         {
             string cf = Path.GetTempFileName();
@@ -124,7 +124,7 @@ namespace MelbeRix.Tests
             Assert.Equal("host:81|dG9rZW4sa==", ServerAddress + "|" + PostToken);
         }
 
-        [Fact] // job 8: the flattening every JSON setting goes through
+        [Fact] // the flattening every JSON setting goes through
         public void JsonFlattensNestedObjectsAndArraysToDottedKeys()
         {
             var flat = new voJson().FlattenJsonToDictionary("{\"a\":[[1,2],{\"b\":[true]}],\"c\":{\"d\":\"x\"},\"e\":3}");
@@ -133,7 +133,7 @@ namespace MelbeRix.Tests
             Assert.Equal(new Dictionary<string, string> { { "a", "" }, { "b.c", "1" } }, new voJson().FlattenJsonToDictionary("{\"a\":null,\"b\":{\"c\":1}}"));
         }
 
-        [Fact] // job 9
+        [Fact]
         public void StartUpStopsWithMessageAndHelpWhenServerGivesNoStates()
         {
             using (var dialogs = new Dismisser())
@@ -145,7 +145,7 @@ namespace MelbeRix.Tests
             Assert.Null(Posted());
         }
 
-        [Fact] // jobs 9-10
+        [Fact]
         public void LoadLaysOutWindowFromSettingsAndPostsDefaultState()
         {
             DisplayUserName = true;
@@ -166,7 +166,7 @@ namespace MelbeRix.Tests
             Assert.Equal(0, form.Left);
         }
 
-        [Theory] // job 10: the elapsed-time counter's text
+        [Theory] // the elapsed-time counter's text
         [InlineData(3725, "1:02:05")]
         [InlineData(65, "1:05")]
         [InlineData(5, "0:05")]
@@ -176,7 +176,7 @@ namespace MelbeRix.Tests
             Assert.Equal(text, form.FormatHHMMSS(seconds));
         }
 
-        [Fact] // job 11
+        [Fact]
         public void StateChangePostsAllFieldsAndRecoloursOnSuccess()
         {
             UseComments = true;
@@ -190,7 +190,7 @@ namespace MelbeRix.Tests
             Assert.Equal("Break", F<string>("previousState"));
         }
 
-        [Fact] // job 11: a user or state name with an apostrophe still posts as JSON
+        [Fact] // a user or state name with an apostrophe still posts as JSON
         public void NamesWithApostrophesArePostedIntact()
         {
             using (var dialogs = new Dismisser())
@@ -202,7 +202,7 @@ namespace MelbeRix.Tests
             Assert.Equal("Tea's|Available|None|", Posted("o'" + user));
         }
 
-        [Fact] // job 11
+        [Fact]
         public void RejectedPostKeepsOldStateColourAndCounter()
         {
             Start(Settings(""));
@@ -220,7 +220,7 @@ namespace MelbeRix.Tests
             Assert.True(State.Enabled);
         }
 
-        [Fact] // job 11
+        [Fact]
         public void StateThatNeedsACommentIsRefusedWhileCommentIsEmpty()
         {
             UseComments = true;
@@ -237,7 +237,7 @@ namespace MelbeRix.Tests
             Assert.Equal("Meeting|Available|None|1:1 with lead", Posted());
         }
 
-        [Fact] // job 12
+        [Fact]
         public void DispositionIsKeptAndSentWithTheNextStatePost()
         {
             UseComments = true;
@@ -255,7 +255,7 @@ namespace MelbeRix.Tests
             Assert.Equal("Break|Available|Sale|", Posted());
         }
 
-        [Fact] // job 12: with no default disposition nothing is selected, and states still change
+        [Fact] // with no default disposition nothing is selected, and states still change
         public void StateChangesWhileNoDispositionIsSelected()
         {
             UseComments = true;
@@ -264,7 +264,7 @@ namespace MelbeRix.Tests
             Assert.Equal("Break|Available||", Posted());
         }
 
-        [Fact] // job 13
+        [Fact]
         public void TrayMenuFollowsStateAndDispositionAndOpensHelp()
         {
             UseSystemTrayIcon = true;
@@ -294,7 +294,7 @@ namespace MelbeRix.Tests
             Assert.Equal(GetHelpText().Replace("\r", ""), help.Controls[0].Text.Replace("\r", ""));
         }
 
-        [Fact] // job 14
+        [Fact]
         public void LogFileStartsAfreshPastAbout100MB()
         {
             LogFile = Path.GetTempFileName();
