@@ -62,28 +62,24 @@ namespace MelbeRix
                 string key = kvp.Key;
                 string val = Convert.ToString(kvp.Value);
 
-                Object pVal = (Object)kvp.Value;
+                Object pVal = kvp.Value;
 
                 if (pVal is System.Collections.ArrayList)
                 {
-                    {
-                        Dictionary<string, Object> al = new Dictionary<string,Object>();
+                    Dictionary<string, Object> al = new Dictionary<string,Object>();
 
-                        for (int ix = 0; ix < ((System.Collections.ArrayList)pVal).Count; ix++)
-                        {
-                            al.Add(ix.ToString(), ((System.Collections.ArrayList)pVal)[ix]);
-                        }
-                        nestedKey += key + ".";
-                        EnumerateDictionary(al, ref dctFlat, ref nestedKey);
+                    for (int ix = 0; ix < ((System.Collections.ArrayList)pVal).Count; ix++)
+                    {
+                        al.Add(ix.ToString(), ((System.Collections.ArrayList)pVal)[ix]);
                     }
+                    nestedKey += key + ".";
+                    EnumerateDictionary(al, ref dctFlat, ref nestedKey);
                 }
                 else if (pVal is Dictionary<string, Object>)
                 {
-                    {
-                        Dictionary<string, Object> oVal = (Dictionary<string, Object>)pVal;
-                        nestedKey += key + ".";
-                        EnumerateDictionary(oVal, ref dctFlat, ref nestedKey);
-                    }
+                    Dictionary<string, Object> oVal = (Dictionary<string, Object>)pVal;
+                    nestedKey += key + ".";
+                    EnumerateDictionary(oVal, ref dctFlat, ref nestedKey);
                 }
                 else
                 {
