@@ -1442,9 +1442,7 @@ namespace MelbeRix
                 // The comment is escaped in three steps. Backslashes are doubled first, and single
                 // and double quotes become placeholders, so the quote swap below cannot touch
                 // them.
-                comment = comment.Replace("\\", "\\\\");
-                comment = comment.Replace("'", "{singlequote}");
-                comment = comment.Replace("\"", "{doublequote}");
+                comment = EscapeForPost(comment);
 
                 // prep outbound variables
                 string requestContent = "{'User':'" + EscapeForPost(currentUser) + "','State':'" + EscapeForPost(cmbState.Text) + "','PreviousState':'" + EscapeForPost(previousState) + "','Disposition':'" + EscapeForPost(disp) + "','Comment':'" + comment + "'}";
@@ -1536,7 +1534,8 @@ namespace MelbeRix
         }
 
         /// <summary>
-        /// Applies the same backslash and quote placeholders used for the comment.
+        /// Escapes one posted value in three steps, as PostStateToServer needs: backslashes are
+        /// doubled, and single and double quotes become placeholders.
         /// </summary>
         private static string EscapeForPost(string value)
         {
